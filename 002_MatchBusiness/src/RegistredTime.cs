@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+
+using Match.DataAccess;
+using Match.DataObjects;
+using Match.Common;
+
+namespace Match.Business
+{
+    /// <summary>
+    /// One recorded time for a start number; a runner can have several, one per lap.
+    /// </summary>
+    public class RegistredTime
+    {
+        private RegistredTimeData _RegistredTimeData;
+
+        public RegistredTime()
+        {
+            _RegistredTimeData = new RegistredTimeData();
+            _RegistredTimeData.ID = Guid.NewGuid();
+            _RegistredTimeData.StartNumber = "";
+            // DateTime.MinValue marks a time that has not been set.
+            _RegistredTimeData.Time = DateTime.MinValue;
+        }
+
+        public RegistredTime(string StartNumber, DateTime Time)
+        {
+            _RegistredTimeData = new RegistredTimeData();
+            _RegistredTimeData.ID = Guid.NewGuid();
+            _RegistredTimeData.StartNumber = StartNumber;
+            _RegistredTimeData.Time = Time;
+        }
+
+        private RegistredTime(RegistredTimeData registredTimeData)
+        {
+            _RegistredTimeData = registredTimeData;
+        }
+
+        public static RegistredTime Get(Guid ID)
+        {
+            RegistredTimeData myRegistredTimeData = RegistredTimeDataAccess.getInctance().Get(ID);
+            
+            return myRegistredTimeData == null ? null : new RegistredTime(myRegistredTimeData);
+        }
+
+        public static List<RegistredTime> GetForStartNumber(string StartNumber)
+        {
+            List<RegistredTimeData> foundTimes = RegistredTimeDataAccess.getInctance().GetForStartNumber(StartNumber);
+            List<RegistredTime> myTimes = new List<RegistredTime>();
+            foreach (RegistredTimeData myTime in foundTimes)
+            {
+                myTimes.Add(new RegistredTime(myTime));
+            }
+
+            return myTimes;
+        }
+
+        public static int CountForStartNumber(string StartNumber)
+        {
+            return RegistredTimeDataAccess.getInctance().GetCountForStartNumber(StartNumber);
+        }
+
+        public static List<RegistredTime> GetAll()
+        {
+            List<RegistredTime> myList = new List<RegistredTime>();
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetAll())
+            {
+                myList.Add(new RegistredTime(myData));
+            }
+            return myList;
+        }
+        
+        /// <summary>
+        /// The four ranking lists below differ only in the filter passed on: the whole race, one
+        /// gender, one start class, or class and gender; Race and StartClass must not be null.
+        /// </summary>
+        public static List<RegistredTime> GetFinishTimesPosTotal(DateTime StartTime, Race Race)
+        {
+            List<RegistredTime> myList = new List<RegistredTime>();
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetFinishTimesForPosTotal(StartTime, Race.ID))
+            {
+                myList.Add(new RegistredTime(myData));
+            }
+            return myList;
+        }
+
+        public static List<RegistredTime> GetFinishTimesPosTotalGender(DateTime StartTime, Race Race, GenderType Gender)
+        {
+            List<RegistredTime> myList = new List<RegistredTime>();
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetFinishTimesForPosTotalGender(StartTime, Race.ID, Gender))
+            {
+                myList.Add(new RegistredTime(myData));
+            }
+            return myList;
+        }
+        
+        public static List<RegistredTime> GetFinishTimesPosStartClass(DateTime StartTime, Race Race, StartClass StartClass)
+        {
+            List<RegistredTime> myList = new List<RegistredTime>();
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetFinishTimesPosStartclass(StartTime, Race.ID, StartClass.ID))
+            {
+                myList.Add(new RegistredTime(myData));
+            }
+            return myList;
+        }
+
+        public static List<RegistredTime> GetFinishTimesPosStartClassGender(DateTime StartTime, Race Race, StartClass StartClass, GenderType Gender)
+        {
+            List<RegistredTime> myList = new List<RegistredTime>();
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetFinishTimesForPosStartclassGender(StartTime, Race.ID, StartClass.ID, Gender))
+            {
+                myList.Add(new RegistredTime(myData));
+            }
+            return myList;
+        }
+        
+        public void Save()
+        {
+            RegistredTimeDataAccess.getInctance().Save(_RegistredTimeData);
+        }
+
+        public void Delete()
+        {
+            RegistredTimeDataAccess.getInctance().Delete(_RegistredTimeData);
+        }
+
+        public bool Exists()
+        {
+            return RegistredTimeDataAccess.getInctance().CheckExisting(_RegistredTimeData);
+        }
+
+        public TimeRegistrationResult Register()
+        {
+            // Duplicate check runs before saving, so an identical start number and time entered
+            // twice is stored only once and reported as Duplicate.
+            if (RegistredTimeDataAccess.getInctance().CheckExistingValues(_RegistredTimeData))
+                return TimeRegistrationResult.Duplicate;
+
+            Save();
+            return TimeRegistrationResult.Ok;
+        }
+
+        /// <summary>
+        /// Always returns true; any failure shows up only as an exception from the data layer.
+        /// </summary>
+        public bool UnRegister()
+        {
+            RegistredTimeDataAccess.getInctance().Unregister(_RegistredTimeData);
+            return true;
+        }
+
+        /// <summary>
+        /// Removes all recorded times through the data layer.
+        /// </summary>
+        public static void TruncateTimes()
+        {
+            RegistredTimeDataAccess.getInctance().Truncate();
+        }
+        
+        public Guid ID
+        {
+            get { return _RegistredTimeData.ID; }
+            set { _RegistredTimeData.ID = value; }
+        }
+
+        public string StartNumber
+        {
+            get { return _RegistredTimeData.StartNumber; }
+            set { _RegistredTimeData.StartNumber = value; }
+        }
+
+        public DateTime Time
+        {
+            get { return _RegistredTimeData.Time; }
+            set { _RegistredTimeData.Time = value; }
+        }
+    }
+}
