@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Match.Business
 {
@@ -79,6 +80,41 @@ namespace Match.Business
         {
             get { return _Lenght; }
             set { _Lenght = value; }
+        }
+
+        /// <summary>
+        /// One row per registered round of the starter, in time order. The lap time is the round's
+        /// time less the one before, for round 1 less the race start (zero while the race has no
+        /// start time); the length is that of the race's round with the same number, the speed
+        /// is in km/h.
+        /// </summary>
+        public static List<ParticipantRoundInfo> GetForParticipant(Participant Participant)
+        {
+            List<ParticipantRoundInfo> myList = new List<ParticipantRoundInfo>();
+            Race race = Participant.Race;
+            List<Round> rounds = race == null ? new List<Round>() : race.GetRounds();
+            DateTime? previousTime = race == null ? null : race.StartTime;
+
+            foreach (RoundTime roundTime in RoundTime.GetForParticipant(Participant))
+            {
+                ParticipantRoundInfo info = new ParticipantRoundInfo();
+                info.StartNumber = Participant.StartNumber;
+                info.RoundNumber = roundTime.RoundNumber.ToString();
+                info.FirstName = Participant.FirstName;
+                info.LastName = Participant.LastName;
+                info.City = Participant.City;
+                info.Club = Participant.Club;
+                info.RaceName = Participant.RaceName;
+                info.Time = previousTime == null ? TimeSpan.Zero : roundTime.RegistredTime.Time - previousTime.Value;
+                previousTime = roundTime.RegistredTime.Time;
+
+                Round round = rounds.Find(r => r.Number == roundTime.RoundNumber);
+                info.Lenght = round == null ? 0 : round.DistanceKM;
+                info.Speed = info.Time.TotalHours > 0 ? info.Lenght / info.Time.TotalHours : 0;
+                myList.Add(info);
+            }
+
+            return myList;
         }
 
     }

@@ -17,7 +17,7 @@ public class Race
 		_RaceData.ID = Guid.NewGuid();
 		_RaceData.Name = "";
 		_RaceData.StartTime = null;
-		_RaceData.State = RaceState.NotStarted;
+		_RaceData.State = RaceState.preparing;
 	}
 	
 	/// <summary>
@@ -79,7 +79,7 @@ public class Race
 		// Start time and state are set on this object before the data-access call, so they stay
 		// changed in memory even if RegisterStart fails.
 		_RaceData.StartTime = RaceStartTime;
-		_RaceData.State = RaceState.InProgress;
+		_RaceData.State = RaceState.running;
 		RaceDataAccess.getInstance().RegisterStart(_RaceData);
 	}
 

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text;
 
 using Match.DataAccess;
 using Match.DataObjects;
@@ -114,6 +116,34 @@ namespace Match.Business
             return myList;
         }
         
+        /// <summary>
+        /// Reads a timing station's archive, lines "start number;ticks;time;TimeID;mode"; the last
+        /// line of a TimeID wins. Returns the times whose last line has the given mode, in the
+        /// order their TimeIDs first appear.
+        /// </summary>
+        public static List<RegistredTime> ReadArchive(string FilePath, TimingMode Mode)
+        {
+            Dictionary<string, string[]> lastLines = new Dictionary<string, string[]>();
+            foreach (string line in File.ReadAllLines(FilePath, Encoding.GetEncoding(1252)))
+            {
+                string[] fields = line.Split(';');
+                if (fields.Length >= 5)
+                {
+                    lastLines[fields[3]] = fields;
+                }
+            }
+
+            List<RegistredTime> myList = new List<RegistredTime>();
+            foreach (string[] fields in lastLines.Values)
+            {
+                if (fields[4] == Mode.ToString())
+                {
+                    myList.Add(new RegistredTime(fields[0], new DateTime(Convert.ToInt64(fields[1]))));
+                }
+            }
+            return myList;
+        }
+
         public void Save()
         {
             RegistredTimeDataAccess.getInctance().Save(_RegistredTimeData);

@@ -54,7 +54,7 @@ namespace Match.Business
             // The configured mode decides the assignment: "None" or any unknown value gives no
             // class.
             switch (Match.ApplicationControl.MatchAppControl.GetInstance().
-                        GetStringConfig(Match.ApplicationControl.ConfigEntry.StartClassMakeMode))
+                        GetStringConfig(Match.ApplicationControl.ConfigEntry.AutoStartClassSelection))
             {
                 case "None":
                     return null;

@@ -602,9 +602,9 @@ namespace Match.DataAccess
                 ParticipantData.Club = Convert.ToString(ResultTable.Rows[i][DatabaseParticipantColumn.c_Club.ToString()]);
                 ParticipantData.Email = Convert.ToString(ResultTable.Rows[i][DatabaseParticipantColumn.c_Email.ToString()]);
                 ParticipantData.FirstName = Convert.ToString(ResultTable.Rows[i][DatabaseParticipantColumn.c_FirstName.ToString()]);
-                // Any stored value other than "mann", compared case-insensitively, is read as
-                // Female.
-                if (Convert.ToString(ResultTable.Rows[i][DatabaseParticipantColumn.c_Gender.ToString()]).ToLower().Equals("mann"))
+                // Save stores GenderType.ToString(); any stored value other than "Male", compared
+                // case-insensitively, is read as Female.
+                if (Convert.ToString(ResultTable.Rows[i][DatabaseParticipantColumn.c_Gender.ToString()]).ToLower().Equals(GenderType.Male.ToString().ToLower()))
                 {
                     ParticipantData.Gender = GenderType.Male;
                 }
@@ -652,6 +652,9 @@ namespace Match.DataAccess
                 // of the cases leaves the default State of a new ParticipantData.
                 switch (Convert.ToString(ResultTable.Rows[i][DatabaseParticipantColumn.c_State.ToString()]).Trim().ToLower())
                 {
+                    case "registred":
+                        ParticipantData.State = ParticipantState.Registred;
+                        break;
                     case "waitingforrelease":
                         ParticipantData.State = ParticipantState.WaitingForRelease;
                         break;
@@ -660,6 +663,12 @@ namespace Match.DataAccess
                         break;
                     case "disqualified":
                         ParticipantData.State = ParticipantState.Disqualified;
+                        break;
+                    case "disqualifiedwaitingforinstruction":
+                        ParticipantData.State = ParticipantState.DisqualifiedWaitingForinstruction;
+                        break;
+                    case "started":
+                        ParticipantData.State = ParticipantState.Started;
                         break;
                 }
                 ParticipantData.AccountBalance = Convert.ToDouble(ResultTable.Rows[i][DatabaseParticipantColumn.c_AccountBalance.ToString()]);

@@ -103,9 +103,9 @@ namespace Match.ManagementApplication.Forms
         {
             // The database path comes from the configuration, and the check runs on Load, before
             // the window is first shown.
-            if (!System.IO.File.Exists(Match.ApplicationControl.MatchAppControl.GetInstance().GetStringConfig(Match.ApplicationControl.ConfigEntry.STR_IS_DB_FILE)))
+            if (!System.IO.File.Exists(Match.ApplicationControl.MatchAppControl.GetInstance().GetStringConfig(Match.ApplicationControl.ConfigEntry.DatabasePath)))
             {
-                MessageBox.Show("Die angegebene Datenbank " + Match.ApplicationControl.MatchAppControl.GetInstance().GetStringConfig(Match.ApplicationControl.ConfigEntry.STR_IS_DB_FILE) + " ist nicht vorhanden! die anwendung wird beendet!");
+                MessageBox.Show("Die angegebene Datenbank " + Match.ApplicationControl.MatchAppControl.GetInstance().GetStringConfig(Match.ApplicationControl.ConfigEntry.DatabasePath) + " ist nicht vorhanden! die anwendung wird beendet!");
                 Application.Exit();
             }
         }

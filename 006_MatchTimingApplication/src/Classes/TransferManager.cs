@@ -198,7 +198,7 @@ namespace Match.TimingApplication.Classes
                             TimeRegistrationResult Result = RegTime.Register();
                             // A refused registration is logged and then dropped. It is not
                             // retried.
-                            if (Result != TimeRegistrationResult.OK)
+                            if (Result != TimeRegistrationResult.Ok)
                             {
                                 MatchAppControl.GetInstance().LogWarning("RegTime Fehler für Startnummer " + Item.StartNumber + " = " + Result.ToString() + "( " + Item.Time.Ticks.ToString() + ")");
                             }
@@ -268,7 +268,7 @@ namespace Match.TimingApplication.Classes
         /// </summary>
         private bool DatabaseOnline()
         {
-            if (File.Exists(MatchAppControl.GetInstance().GetStringConfig(ConfigEntry.Database_Filename)))
+            if (File.Exists(MatchAppControl.GetInstance().GetStringConfig(ConfigEntry.DatabasePath)))
             {
                 if (!_DatabaseOnline)
                 {

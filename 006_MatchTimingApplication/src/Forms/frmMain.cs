@@ -106,7 +106,7 @@ namespace Match.TimingApplication.Forms {
             if (textBoxStartNumber.Text.Trim() != "")
             {
                 // The time is taken when the entry is confirmed, not when typing started.
-                StarterTimeItem sti = new StarterTimeItem(textBoxStartNumber.Text, DateTime.Now, TimingMode.Start);
+                StarterTimeItem sti = new StarterTimeItem(textBoxStartNumber.Text, DateTime.Now, TimingMode.Result);
 
                 _Transfermanager.RegisterStartNumber(sti);
 
@@ -185,7 +185,7 @@ namespace Match.TimingApplication.Forms {
             labelActualDate.Text = DateTime.Now.ToLongDateString();
             // The online state depends only on whether the configured transfer database file
             // exists. It is checked every 500 ms.
-            if (File.Exists(MatchAppControl.GetInstance().GetStringConfig(ConfigEntry.TransferDatabasePath)))
+            if (File.Exists(MatchAppControl.GetInstance().GetStringConfig(ConfigEntry.DatabasePath)))
             {
                 pictureBoxOnline.Visible = true;
                 pictureBoxOffline.Visible = false;

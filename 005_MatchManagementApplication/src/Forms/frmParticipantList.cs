@@ -1,0 +1,11 @@
+using Match.ManagementApplication.AbstractClasses;
+using Match.ManagementApplication.Classes;
+
+namespace Match.ManagementApplication.Forms
+{
+    // PLACEHOLDER - to be replaced
+    public class frmParticipantList : MatchForm
+    {
+        public frmParticipantList(FormName FormName, string Title, string HelpText) : base(FormName, Title, HelpText) { }
+    }
+}

@@ -1,0 +1,1 @@
+namespace Match.TimingApplication.Forms { public class frmDataExport : System.Windows.Forms.Form { } }

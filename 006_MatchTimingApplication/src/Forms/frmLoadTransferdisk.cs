@@ -1,0 +1,1 @@
+namespace Match.TimingApplication.Forms { public class frmLoadTransferdisk : System.Windows.Forms.Form { } }

@@ -1,0 +1,1 @@
+namespace Match.TimingApplication.Forms { public class frmProgrammConfig : System.Windows.Forms.Form { } }
