@@ -29,6 +29,13 @@ namespace Match.ManagementApplication.AbstractClasses
             FormClosed += MatchForm_FormClosed;
         }
 
+        protected override void OnLoad(System.EventArgs e)
+        {
+            // Docked last, the help text keeps its strip at the top above filled controls.
+            _HelpLabel.SendToBack();
+            base.OnLoad(e);
+        }
+
         private void MatchForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             FormManager.getInstance().DisposeForm(_FormName);
