@@ -203,6 +203,7 @@ namespace Match.TimingApplication.Classes
                                 MatchAppControl.GetInstance().LogWarning("RegTime Fehler für Startnummer " + Item.StartNumber + " = " + Result.ToString() + "( " + Item.Time.Ticks.ToString() + ")");
                             }
                             _List_RegistredStarterTimes.Remove(Item);
+                            SaveRegistredStarterTimeItems();
                         }
                         else
                         {
@@ -212,6 +213,7 @@ namespace Match.TimingApplication.Classes
                             if (RegTime.UnRegister())
                             {
                                 _List_RegistredStarterTimes.Remove(Item);
+                                SaveRegistredStarterTimeItems();
                             }
                         }
                     }
@@ -230,6 +232,7 @@ namespace Match.TimingApplication.Classes
                         Race Race = Match.Business.Race.Get(Item.RaceID);
                         Race.RegisterStart(Item.StartTime);
                         _List_RaceStartTimes.Remove(Item);
+                        SaveRaceStartTimeItems();
                     }
                     catch (Exception e)
                     {
