@@ -33,6 +33,7 @@ namespace Match.TimingApplication.Forms {
             this.wettkampfstartToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.datenaustauschToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.datenexporToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.datenimportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panel1 = new System.Windows.Forms.Panel();
             this.label2 = new System.Windows.Forms.Label();
             this.labelTime = new System.Windows.Forms.Label();
@@ -126,7 +127,8 @@ namespace Match.TimingApplication.Forms {
             // datenaustauschToolStripMenuItem
             // 
             this.datenaustauschToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.datenexporToolStripMenuItem});
+            this.datenexporToolStripMenuItem,
+            this.datenimportToolStripMenuItem});
             this.datenaustauschToolStripMenuItem.Image = global::Match.TimingApplication.Properties.Resources.DD_02_0000;
             this.datenaustauschToolStripMenuItem.Name = "datenaustauschToolStripMenuItem";
             this.datenaustauschToolStripMenuItem.Size = new System.Drawing.Size(126, 20);
@@ -139,6 +141,14 @@ namespace Match.TimingApplication.Forms {
             this.datenexporToolStripMenuItem.Size = new System.Drawing.Size(156, 22);
             this.datenexporToolStripMenuItem.Text = "Datenexport";
             this.datenexporToolStripMenuItem.Click += new System.EventHandler(this.datenexporToolStripMenuItem_Click);
+            // 
+            // datenimportToolStripMenuItem
+            // 
+            this.datenimportToolStripMenuItem.Image = global::Match.TimingApplication.Properties.Resources.DD_02_0000;
+            this.datenimportToolStripMenuItem.Name = "datenimportToolStripMenuItem";
+            this.datenimportToolStripMenuItem.Size = new System.Drawing.Size(156, 22);
+            this.datenimportToolStripMenuItem.Text = "Datenimport";
+            this.datenimportToolStripMenuItem.Click += new System.EventHandler(this.datenimportToolStripMenuItem_Click);
             // 
             // panel1
             // 
@@ -229,7 +239,7 @@ namespace Match.TimingApplication.Forms {
             this.label9.Location = new System.Drawing.Point(39, 108);
             this.label9.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(125, 15);
+            this.label9.Size = new System.Drawing.Size(122, 15);
             this.label9.TabIndex = 0;
             this.label9.Text = "Times in Queue:";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -416,6 +426,7 @@ namespace Match.TimingApplication.Forms {
         private System.Windows.Forms.ToolStripMenuItem wettkampfstartToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem datenaustauschToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem datenexporToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem datenimportToolStripMenuItem;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.PictureBox pictureBoxOffline;
         private System.Windows.Forms.PictureBox pictureBoxOnline;
