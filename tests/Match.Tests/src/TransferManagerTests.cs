@@ -5,6 +5,7 @@ using System.Reflection;
 using Match.Business;
 using Match.Common;
 using Match.TimingApplication.Classes;
+using Match.TimingApplication.Forms;
 using Xunit;
 
 namespace Match.Tests
@@ -85,6 +86,62 @@ namespace Match.Tests
             }
             // A sent item must leave the backup, or the next start of the station sends it again.
             Assert.Empty(ReadBackup(backup));
+        }
+
+        [Fact]
+        public void StartsChosenRace()
+        {
+            TestDatabase.Create();
+            Backup();
+            Race race = Build.Race("10 km", 10);
+            DateTime start = new DateTime(2024, 5, 4, 10, 0, 0, 123);
+
+            TransferManager manager = new TransferManager();
+            try
+            {
+                RaceInfo info = manager.GetRaces().Find(r => r.ID == race.ID);
+                using (frmRaceStart form = new frmRaceStart(manager))
+                    form.StartRace(info, start);
+                Assert.True(Build.Wait(() => Race.Get(race.ID).State == RaceState.running));
+                Assert.Equal(start, Race.Get(race.ID).StartTime);
+            }
+            finally
+            {
+                manager.Stop();
+            }
+        }
+
+        [Fact]
+        public void ExportedArchiveImportsTimesNotDeleted()
+        {
+            TestDatabase.Create();
+            Backup();
+            File.Delete(frmDataExport.ArchivePath);
+            StarterTimeItem kept = new StarterTimeItem("41", Build.Start.AddMinutes(1), TimingMode.Result);
+            StarterTimeItem deleted = new StarterTimeItem("42", Build.Start.AddMinutes(2), TimingMode.Result);
+
+            TransferManager manager = new TransferManager();
+            try
+            {
+                manager.RegisterStartNumber(kept);
+                manager.RegisterStartNumber(deleted);
+                manager.RegisterStartNumber(new StarterTimeItem("42", deleted.Time, TimingMode.Deletion) { TimeID = deleted.TimeID });
+                Assert.True(Build.Wait(() => manager.ItemsInQueue == 0 && RegistredTime.GetAll().Count == 1));
+            }
+            finally
+            {
+                manager.Stop();
+            }
+            string export = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            frmDataExport.ExportArchive(frmDataExport.ArchivePath, export);
+            RegistredTime.TruncateTimes();
+
+            int newTimes, existingTimes;
+            frmLoadTransferdisk.ImportArchive(export, out newTimes, out existingTimes);
+            Assert.Equal((1, 0), (newTimes, existingTimes));
+            frmLoadTransferdisk.ImportArchive(export, out newTimes, out existingTimes);
+            Assert.Equal((0, 1), (newTimes, existingTimes));
+            Assert.Equal(kept.Time, Assert.Single(RegistredTime.GetForStartNumber("41")).Time);
         }
 
         private static List<StarterTimeItem> ReadBackup(string Backup)
