@@ -239,7 +239,7 @@ namespace Match.TimingApplication.Forms {
             this.label9.Location = new System.Drawing.Point(39, 108);
             this.label9.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(122, 15);
+            this.label9.Size = new System.Drawing.Size(125, 15);
             this.label9.TabIndex = 0;
             this.label9.Text = "Times in Queue:";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
