@@ -15,64 +15,64 @@ namespace Match.ManagementApplication.Forms
 
         private void InitializeComponent()
         {
-            this.btnRefresh = new System.Windows.Forms.Button();
-            this.lvTimes = new System.Windows.Forms.ListView();
-            this.colStartNumber = new System.Windows.Forms.ColumnHeader();
-            this.colTime = new System.Windows.Forms.ColumnHeader();
+            this.buttonRefresh = new System.Windows.Forms.Button();
+            this.listViewTimes = new System.Windows.Forms.ListView();
+            this.columnHeaderStartNumber = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderTime = new System.Windows.Forms.ColumnHeader();
             this.SuspendLayout();
             // 
-            // btnRefresh
+            // buttonRefresh
             // 
-            this.btnRefresh.Location = new System.Drawing.Point(12, 44);
-            this.btnRefresh.Name = "btnRefresh";
-            this.btnRefresh.Size = new System.Drawing.Size(100, 23);
-            this.btnRefresh.TabIndex = 0;
-            this.btnRefresh.Text = "Aktualisieren";
-            this.btnRefresh.UseVisualStyleBackColor = true;
-            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
+            this.buttonRefresh.Location = new System.Drawing.Point(12, 44);
+            this.buttonRefresh.Name = "buttonRefresh";
+            this.buttonRefresh.Size = new System.Drawing.Size(100, 23);
+            this.buttonRefresh.TabIndex = 0;
+            this.buttonRefresh.Text = "Aktualisieren";
+            this.buttonRefresh.UseVisualStyleBackColor = true;
+            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click);
             // 
-            // lvTimes
+            // listViewTimes
             // 
-            this.lvTimes.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.listViewTimes.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.lvTimes.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.colStartNumber,
-            this.colTime});
-            this.lvTimes.FullRowSelect = true;
-            this.lvTimes.GridLines = true;
-            this.lvTimes.Location = new System.Drawing.Point(12, 74);
-            this.lvTimes.Name = "lvTimes";
-            this.lvTimes.Size = new System.Drawing.Size(416, 374);
-            this.lvTimes.TabIndex = 1;
-            this.lvTimes.UseCompatibleStateImageBehavior = false;
-            this.lvTimes.View = System.Windows.Forms.View.Details;
+            this.listViewTimes.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderStartNumber,
+            this.columnHeaderTime});
+            this.listViewTimes.FullRowSelect = true;
+            this.listViewTimes.GridLines = true;
+            this.listViewTimes.Location = new System.Drawing.Point(12, 74);
+            this.listViewTimes.Name = "listViewTimes";
+            this.listViewTimes.Size = new System.Drawing.Size(416, 374);
+            this.listViewTimes.TabIndex = 1;
+            this.listViewTimes.UseCompatibleStateImageBehavior = false;
+            this.listViewTimes.View = System.Windows.Forms.View.Details;
             // 
-            // colStartNumber
+            // columnHeaderStartNumber
             // 
-            this.colStartNumber.Text = "Startnummer";
-            this.colStartNumber.Width = 100;
+            this.columnHeaderStartNumber.Text = "Startnummer";
+            this.columnHeaderStartNumber.Width = 100;
             // 
-            // colTime
+            // columnHeaderTime
             // 
-            this.colTime.Text = "Zeit";
-            this.colTime.Width = 200;
+            this.columnHeaderTime.Text = "Zeit";
+            this.columnHeaderTime.Width = 200;
             // 
             // frmAllTimes
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(440, 460);
-            this.Controls.Add(this.lvTimes);
-            this.Controls.Add(this.btnRefresh);
+            this.Controls.Add(this.listViewTimes);
+            this.Controls.Add(this.buttonRefresh);
             this.Name = "frmAllTimes";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Button btnRefresh;
-        private System.Windows.Forms.ListView lvTimes;
-        private System.Windows.Forms.ColumnHeader colStartNumber;
-        private System.Windows.Forms.ColumnHeader colTime;
+        private System.Windows.Forms.Button buttonRefresh;
+        private System.Windows.Forms.ListView listViewTimes;
+        private System.Windows.Forms.ColumnHeader columnHeaderStartNumber;
+        private System.Windows.Forms.ColumnHeader columnHeaderTime;
     }
 }

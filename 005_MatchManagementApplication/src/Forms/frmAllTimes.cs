@@ -20,22 +20,22 @@ namespace Match.ManagementApplication.Forms
         /// </summary>
         internal static List<RegistredTime> GetTimes()
         {
-            List<RegistredTime> times = RegistredTime.GetAll();
-            times.Sort((x, y) => x.Time.CompareTo(y.Time));
-            return times;
+            List<RegistredTime> Times = RegistredTime.GetAll();
+            Times.Sort((x, y) => x.Time.CompareTo(y.Time));
+            return Times;
         }
 
         private void FillTimes()
         {
-            lvTimes.Items.Clear();
-            foreach (RegistredTime time in GetTimes())
+            listViewTimes.Items.Clear();
+            foreach (RegistredTime Time in GetTimes())
             {
-                lvTimes.Items.Add(new ListViewItem(new string[] { time.StartNumber,
-                                                                  time.Time.ToString() + "." + time.Time.Millisecond.ToString("000") }));
+                listViewTimes.Items.Add(new ListViewItem(new string[] { Time.StartNumber,
+                                                                        Time.Time.ToString() + "." + Time.Time.Millisecond.ToString("000") }));
             }
         }
 
-        private void btnRefresh_Click(object sender, EventArgs e)
+        private void buttonRefresh_Click(object sender, EventArgs e)
         {
             FillTimes();
         }

@@ -15,48 +15,48 @@ namespace Match.ManagementApplication.Forms
 
         private void InitializeComponent()
         {
-            this.lblStartNumber = new System.Windows.Forms.Label();
-            this.txtStartNumber = new System.Windows.Forms.TextBox();
-            this.btnPreview = new System.Windows.Forms.Button();
-            this.btnPrint = new System.Windows.Forms.Button();
+            this.labelStartNumber = new System.Windows.Forms.Label();
+            this.textBoxStartNumber = new System.Windows.Forms.TextBox();
+            this.buttonPreview = new System.Windows.Forms.Button();
+            this.buttonPrint = new System.Windows.Forms.Button();
             this.printDocument = new System.Drawing.Printing.PrintDocument();
             this.printPreviewDialog = new System.Windows.Forms.PrintPreviewDialog();
             this.SuspendLayout();
             // 
-            // lblStartNumber
+            // labelStartNumber
             // 
-            this.lblStartNumber.AutoSize = true;
-            this.lblStartNumber.Location = new System.Drawing.Point(12, 50);
-            this.lblStartNumber.Name = "lblStartNumber";
-            this.lblStartNumber.Size = new System.Drawing.Size(70, 13);
-            this.lblStartNumber.Text = "Startnummer:";
+            this.labelStartNumber.AutoSize = true;
+            this.labelStartNumber.Location = new System.Drawing.Point(12, 50);
+            this.labelStartNumber.Name = "labelStartNumber";
+            this.labelStartNumber.Size = new System.Drawing.Size(70, 13);
+            this.labelStartNumber.Text = "Startnummer:";
             // 
-            // txtStartNumber
+            // textBoxStartNumber
             // 
-            this.txtStartNumber.Location = new System.Drawing.Point(95, 47);
-            this.txtStartNumber.Name = "txtStartNumber";
-            this.txtStartNumber.Size = new System.Drawing.Size(100, 20);
-            this.txtStartNumber.TabIndex = 0;
+            this.textBoxStartNumber.Location = new System.Drawing.Point(95, 47);
+            this.textBoxStartNumber.Name = "textBoxStartNumber";
+            this.textBoxStartNumber.Size = new System.Drawing.Size(100, 20);
+            this.textBoxStartNumber.TabIndex = 0;
             // 
-            // btnPreview
+            // buttonPreview
             // 
-            this.btnPreview.Location = new System.Drawing.Point(205, 45);
-            this.btnPreview.Name = "btnPreview";
-            this.btnPreview.Size = new System.Drawing.Size(120, 23);
-            this.btnPreview.TabIndex = 1;
-            this.btnPreview.Text = "Vorschau";
-            this.btnPreview.UseVisualStyleBackColor = true;
-            this.btnPreview.Click += new System.EventHandler(this.btnPreview_Click);
+            this.buttonPreview.Location = new System.Drawing.Point(205, 45);
+            this.buttonPreview.Name = "buttonPreview";
+            this.buttonPreview.Size = new System.Drawing.Size(120, 23);
+            this.buttonPreview.TabIndex = 1;
+            this.buttonPreview.Text = "Vorschau";
+            this.buttonPreview.UseVisualStyleBackColor = true;
+            this.buttonPreview.Click += new System.EventHandler(this.buttonPreview_Click);
             // 
-            // btnPrint
+            // buttonPrint
             // 
-            this.btnPrint.Location = new System.Drawing.Point(335, 45);
-            this.btnPrint.Name = "btnPrint";
-            this.btnPrint.Size = new System.Drawing.Size(120, 23);
-            this.btnPrint.TabIndex = 2;
-            this.btnPrint.Text = "Urkunde drucken";
-            this.btnPrint.UseVisualStyleBackColor = true;
-            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            this.buttonPrint.Location = new System.Drawing.Point(335, 45);
+            this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Size = new System.Drawing.Size(120, 23);
+            this.buttonPrint.TabIndex = 2;
+            this.buttonPrint.Text = "Urkunde drucken";
+            this.buttonPrint.UseVisualStyleBackColor = true;
+            this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
             // 
             // printDocument
             // 
@@ -72,23 +72,23 @@ namespace Match.ManagementApplication.Forms
             // 
             // frmCertificatePrint
             // 
-            this.AcceptButton = this.btnPreview;
+            this.AcceptButton = this.buttonPreview;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(480, 90);
-            this.Controls.Add(this.btnPrint);
-            this.Controls.Add(this.btnPreview);
-            this.Controls.Add(this.txtStartNumber);
-            this.Controls.Add(this.lblStartNumber);
+            this.Controls.Add(this.buttonPrint);
+            this.Controls.Add(this.buttonPreview);
+            this.Controls.Add(this.textBoxStartNumber);
+            this.Controls.Add(this.labelStartNumber);
             this.Name = "frmCertificatePrint";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Label lblStartNumber;
-        private System.Windows.Forms.TextBox txtStartNumber;
-        private System.Windows.Forms.Button btnPreview;
-        private System.Windows.Forms.Button btnPrint;
+        private System.Windows.Forms.Label labelStartNumber;
+        private System.Windows.Forms.TextBox textBoxStartNumber;
+        private System.Windows.Forms.Button buttonPreview;
+        private System.Windows.Forms.Button buttonPrint;
         private System.Drawing.Printing.PrintDocument printDocument;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog;
     }

@@ -28,30 +28,40 @@ namespace Match.ManagementApplication.Forms
         /// <returns>Zeilen | null wenn die Startnummer nicht vergeben ist</returns>
         internal static List<string> GetCertificateLines(string StartNumber)
         {
-            Participant participant = frmParticipantAnalysisResult.GetParticipant(StartNumber);
-            if (participant == null)
+            // Ohne Eingabe fände GetByStartNumber einen Starter, der noch keine Startnummer hat
+            if (StartNumber == "")
                 return null;
 
-            // Ohne Zielzeit gibt es auch keine Platzierung
-            TimeSpan? finishingTime = participant.FinishingTime;
-            int? positionTotal = null;
-            int? positionStartClass = null;
-            if (finishingTime != null)
+            Participant Participant = Participant.GetByStartNumber(StartNumber);
+            List<string> Lines = new List<string>();
+            try
             {
-                positionTotal = participant.PositionTotal;
-                // Die Platzierung in der Startklasse braucht eine Startklasse
-                if (participant.StartClassName != "")
-                    positionStartClass = participant.PositionStartClass;
+                Lines.Add(Participant.FirstName + " " + Participant.LastName);
+            }
+            catch (NullReferenceException)
+            {
+                // Für eine nicht vergebene Startnummer liefert GetByStartNumber einen Starter ohne Datensatz
+                return null;
             }
 
-            List<string> lines = new List<string>();
-            lines.Add(participant.FirstName + " " + participant.LastName);
-            lines.Add("Rennen: " + participant.RaceName);
-            lines.Add("Startklasse: " + participant.StartClassName);
-            lines.Add("Zeit: " + (finishingTime == null ? "-" : finishingTime.Value.ToString(@"hh\:mm\:ss")));
-            lines.Add("Platz gesamt: " + (positionTotal == null ? "-" : positionTotal.Value.ToString()));
-            lines.Add("Platz in der Startklasse: " + (positionStartClass == null ? "-" : positionStartClass.Value.ToString()));
-            return lines;
+            // Ohne Zielzeit gibt es auch keine Platzierung
+            TimeSpan? FinishingTime = Participant.FinishingTime;
+            int? PositionTotal = null;
+            int? PositionStartClass = null;
+            if (FinishingTime != null)
+            {
+                PositionTotal = Participant.PositionTotal;
+                // Die Platzierung in der Startklasse braucht eine Startklasse
+                if (Participant.StartClassName != "")
+                    PositionStartClass = Participant.PositionStartClass;
+            }
+
+            Lines.Add("Wettkampf: " + Participant.RaceName);
+            Lines.Add("Startklasse: " + Participant.StartClassName);
+            Lines.Add("Zeit: " + (FinishingTime == null ? "-" : FinishingTime.Value.ToString(@"hh\:mm\:ss")));
+            Lines.Add("Platz gesamt: " + (PositionTotal == null ? "-" : PositionTotal.Value.ToString()));
+            Lines.Add("Platz in der Startklasse: " + (PositionStartClass == null ? "-" : PositionStartClass.Value.ToString()));
+            return Lines;
         }
 
         /// <summary>
@@ -59,22 +69,22 @@ namespace Match.ManagementApplication.Forms
         /// </summary>
         private bool LoadCertificate()
         {
-            _CertificateLines = GetCertificateLines(txtStartNumber.Text.Trim());
+            _CertificateLines = GetCertificateLines(textBoxStartNumber.Text.Trim());
             if (_CertificateLines == null)
             {
-                MessageBox.Show("Die Startnummer " + txtStartNumber.Text + " ist keinem Starter zugeordnet!", "Urkundendruck", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Die Startnummer " + textBoxStartNumber.Text + " ist keinem Starter zugeordnet!", "Urkundendruck", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
             }
             return true;
         }
 
-        private void btnPreview_Click(object sender, EventArgs e)
+        private void buttonPreview_Click(object sender, EventArgs e)
         {
             if (LoadCertificate())
                 printPreviewDialog.ShowDialog();
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
+        private void buttonPrint_Click(object sender, EventArgs e)
         {
             if (!LoadCertificate())
                 return;
@@ -87,21 +97,21 @@ namespace Match.ManagementApplication.Forms
         {
             // Der Text wird als Pfad gezeichnet: unter Mono setzt DrawString den Text beim Drucken
             // an eine andere Stelle als in der Vorschau, ein Pfad liegt in beiden gleich
-            using (GraphicsPath path = new GraphicsPath())
+            using (GraphicsPath Path = new GraphicsPath())
             {
                 float y = e.MarginBounds.Top + 60;
-                AddCenteredLine(path, "Urkunde", 48, FontStyle.Bold, e.MarginBounds, y);
+                AddCenteredLine(Path, "Urkunde", 48, FontStyle.Bold, e.MarginBounds, y);
                 y += 180;
                 // Die erste Zeile ist der Name des Starters
                 for (int i = 0; i < _CertificateLines.Count; i++)
                 {
                     if (i == 0)
-                        AddCenteredLine(path, _CertificateLines[i], 26, FontStyle.Bold, e.MarginBounds, y);
+                        AddCenteredLine(Path, _CertificateLines[i], 26, FontStyle.Bold, e.MarginBounds, y);
                     else
-                        AddCenteredLine(path, _CertificateLines[i], 18, FontStyle.Regular, e.MarginBounds, y);
+                        AddCenteredLine(Path, _CertificateLines[i], 18, FontStyle.Regular, e.MarginBounds, y);
                     y += i == 0 ? 90 : 45;
                 }
-                e.Graphics.FillPath(Brushes.Black, path);
+                e.Graphics.FillPath(Brushes.Black, Path);
             }
         }
 
@@ -110,11 +120,11 @@ namespace Match.ManagementApplication.Forms
         /// </summary>
         private static void AddCenteredLine(GraphicsPath Path, string Text, float Size, FontStyle Style, Rectangle Bounds, float Y)
         {
-            using (FontFamily family = new FontFamily("Times New Roman"))
-            using (StringFormat center = new StringFormat())
+            using (FontFamily FontFamily = new FontFamily("Times New Roman"))
+            using (StringFormat Format = new StringFormat())
             {
-                center.Alignment = StringAlignment.Center;
-                Path.AddString(Text, family, (int)Style, Size * 100f / 72f, new RectangleF(Bounds.Left, Y, Bounds.Width, Size * 2), center);
+                Format.Alignment = StringAlignment.Center;
+                Path.AddString(Text, FontFamily, (int)Style, Size * 100f / 72f, new RectangleF(Bounds.Left, Y, Bounds.Width, Size * 2), Format);
             }
         }
     }

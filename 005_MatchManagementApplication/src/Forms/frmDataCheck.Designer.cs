@@ -15,131 +15,131 @@ namespace Match.ManagementApplication.Forms
 
         private void InitializeComponent()
         {
-            this.lblFile = new System.Windows.Forms.Label();
-            this.txtFile = new System.Windows.Forms.TextBox();
-            this.btnBrowse = new System.Windows.Forms.Button();
-            this.btnCheck = new System.Windows.Forms.Button();
-            this.lblMissing = new System.Windows.Forms.Label();
-            this.lvMissing = new System.Windows.Forms.ListView();
-            this.colMissingStartNumber = new System.Windows.Forms.ColumnHeader();
-            this.colMissingTime = new System.Windows.Forms.ColumnHeader();
-            this.lblDeleted = new System.Windows.Forms.Label();
-            this.lvDeleted = new System.Windows.Forms.ListView();
-            this.colDeletedStartNumber = new System.Windows.Forms.ColumnHeader();
-            this.colDeletedTime = new System.Windows.Forms.ColumnHeader();
-            this.btnApply = new System.Windows.Forms.Button();
+            this.labelFile = new System.Windows.Forms.Label();
+            this.textBoxFile = new System.Windows.Forms.TextBox();
+            this.buttonBrowse = new System.Windows.Forms.Button();
+            this.buttonCheck = new System.Windows.Forms.Button();
+            this.labelMissing = new System.Windows.Forms.Label();
+            this.listViewMissing = new System.Windows.Forms.ListView();
+            this.columnHeaderMissingStartNumber = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderMissingTime = new System.Windows.Forms.ColumnHeader();
+            this.labelDeleted = new System.Windows.Forms.Label();
+            this.listViewDeleted = new System.Windows.Forms.ListView();
+            this.columnHeaderDeletedStartNumber = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderDeletedTime = new System.Windows.Forms.ColumnHeader();
+            this.buttonApply = new System.Windows.Forms.Button();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.SuspendLayout();
             // 
-            // lblFile
+            // labelFile
             // 
-            this.lblFile.AutoSize = true;
-            this.lblFile.Location = new System.Drawing.Point(12, 50);
-            this.lblFile.Name = "lblFile";
-            this.lblFile.Size = new System.Drawing.Size(62, 13);
-            this.lblFile.Text = "Archivdatei:";
+            this.labelFile.AutoSize = true;
+            this.labelFile.Location = new System.Drawing.Point(12, 50);
+            this.labelFile.Name = "labelFile";
+            this.labelFile.Size = new System.Drawing.Size(62, 13);
+            this.labelFile.Text = "Archivdatei:";
             // 
-            // txtFile
+            // textBoxFile
             // 
-            this.txtFile.Location = new System.Drawing.Point(85, 47);
-            this.txtFile.Name = "txtFile";
-            this.txtFile.Size = new System.Drawing.Size(520, 20);
-            this.txtFile.TabIndex = 0;
+            this.textBoxFile.Location = new System.Drawing.Point(85, 47);
+            this.textBoxFile.Name = "textBoxFile";
+            this.textBoxFile.Size = new System.Drawing.Size(520, 20);
+            this.textBoxFile.TabIndex = 0;
             // 
-            // btnBrowse
+            // buttonBrowse
             // 
-            this.btnBrowse.Location = new System.Drawing.Point(610, 45);
-            this.btnBrowse.Name = "btnBrowse";
-            this.btnBrowse.Size = new System.Drawing.Size(30, 23);
-            this.btnBrowse.TabIndex = 1;
-            this.btnBrowse.Text = "...";
-            this.btnBrowse.UseVisualStyleBackColor = true;
-            this.btnBrowse.Click += new System.EventHandler(this.btnBrowse_Click);
+            this.buttonBrowse.Location = new System.Drawing.Point(610, 45);
+            this.buttonBrowse.Name = "buttonBrowse";
+            this.buttonBrowse.Size = new System.Drawing.Size(30, 23);
+            this.buttonBrowse.TabIndex = 1;
+            this.buttonBrowse.Text = "...";
+            this.buttonBrowse.UseVisualStyleBackColor = true;
+            this.buttonBrowse.Click += new System.EventHandler(this.buttonBrowse_Click);
             // 
-            // btnCheck
+            // buttonCheck
             // 
-            this.btnCheck.Location = new System.Drawing.Point(648, 45);
-            this.btnCheck.Name = "btnCheck";
-            this.btnCheck.Size = new System.Drawing.Size(100, 23);
-            this.btnCheck.TabIndex = 2;
-            this.btnCheck.Text = "Prüfen";
-            this.btnCheck.UseVisualStyleBackColor = true;
-            this.btnCheck.Click += new System.EventHandler(this.btnCheck_Click);
+            this.buttonCheck.Location = new System.Drawing.Point(648, 45);
+            this.buttonCheck.Name = "buttonCheck";
+            this.buttonCheck.Size = new System.Drawing.Size(100, 23);
+            this.buttonCheck.TabIndex = 2;
+            this.buttonCheck.Text = "Prüfen";
+            this.buttonCheck.UseVisualStyleBackColor = true;
+            this.buttonCheck.Click += new System.EventHandler(this.buttonCheck_Click);
             // 
-            // lblMissing
+            // labelMissing
             // 
-            this.lblMissing.AutoSize = true;
-            this.lblMissing.Location = new System.Drawing.Point(12, 78);
-            this.lblMissing.Name = "lblMissing";
-            this.lblMissing.Size = new System.Drawing.Size(300, 13);
-            this.lblMissing.Text = "In der Datenbank fehlende Zeiten (werden eingetragen):";
+            this.labelMissing.AutoSize = true;
+            this.labelMissing.Location = new System.Drawing.Point(12, 78);
+            this.labelMissing.Name = "labelMissing";
+            this.labelMissing.Size = new System.Drawing.Size(300, 13);
+            this.labelMissing.Text = "In der Datenbank fehlende Zeiten (werden eingetragen):";
             // 
-            // lvMissing
+            // listViewMissing
             // 
-            this.lvMissing.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.colMissingStartNumber,
-            this.colMissingTime});
-            this.lvMissing.FullRowSelect = true;
-            this.lvMissing.GridLines = true;
-            this.lvMissing.Location = new System.Drawing.Point(12, 95);
-            this.lvMissing.Name = "lvMissing";
-            this.lvMissing.Size = new System.Drawing.Size(736, 150);
-            this.lvMissing.TabIndex = 3;
-            this.lvMissing.UseCompatibleStateImageBehavior = false;
-            this.lvMissing.View = System.Windows.Forms.View.Details;
+            this.listViewMissing.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderMissingStartNumber,
+            this.columnHeaderMissingTime});
+            this.listViewMissing.FullRowSelect = true;
+            this.listViewMissing.GridLines = true;
+            this.listViewMissing.Location = new System.Drawing.Point(12, 95);
+            this.listViewMissing.Name = "listViewMissing";
+            this.listViewMissing.Size = new System.Drawing.Size(736, 150);
+            this.listViewMissing.TabIndex = 3;
+            this.listViewMissing.UseCompatibleStateImageBehavior = false;
+            this.listViewMissing.View = System.Windows.Forms.View.Details;
             // 
-            // colMissingStartNumber
+            // columnHeaderMissingStartNumber
             // 
-            this.colMissingStartNumber.Text = "Startnummer";
-            this.colMissingStartNumber.Width = 100;
+            this.columnHeaderMissingStartNumber.Text = "Startnummer";
+            this.columnHeaderMissingStartNumber.Width = 100;
             // 
-            // colMissingTime
+            // columnHeaderMissingTime
             // 
-            this.colMissingTime.Text = "Zeit";
-            this.colMissingTime.Width = 200;
+            this.columnHeaderMissingTime.Text = "Zeit";
+            this.columnHeaderMissingTime.Width = 200;
             // 
-            // lblDeleted
+            // labelDeleted
             // 
-            this.lblDeleted.AutoSize = true;
-            this.lblDeleted.Location = new System.Drawing.Point(12, 253);
-            this.lblDeleted.Name = "lblDeleted";
-            this.lblDeleted.Size = new System.Drawing.Size(400, 13);
-            this.lblDeleted.Text = "An der Zeitstation gelöschte, in der Datenbank noch vorhandene Zeiten (werden gelöscht):";
+            this.labelDeleted.AutoSize = true;
+            this.labelDeleted.Location = new System.Drawing.Point(12, 253);
+            this.labelDeleted.Name = "labelDeleted";
+            this.labelDeleted.Size = new System.Drawing.Size(400, 13);
+            this.labelDeleted.Text = "An der Zeitstation gelöschte, in der Datenbank noch vorhandene Zeiten (werden gelöscht):";
             // 
-            // lvDeleted
+            // listViewDeleted
             // 
-            this.lvDeleted.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.colDeletedStartNumber,
-            this.colDeletedTime});
-            this.lvDeleted.FullRowSelect = true;
-            this.lvDeleted.GridLines = true;
-            this.lvDeleted.Location = new System.Drawing.Point(12, 270);
-            this.lvDeleted.Name = "lvDeleted";
-            this.lvDeleted.Size = new System.Drawing.Size(736, 150);
-            this.lvDeleted.TabIndex = 4;
-            this.lvDeleted.UseCompatibleStateImageBehavior = false;
-            this.lvDeleted.View = System.Windows.Forms.View.Details;
+            this.listViewDeleted.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderDeletedStartNumber,
+            this.columnHeaderDeletedTime});
+            this.listViewDeleted.FullRowSelect = true;
+            this.listViewDeleted.GridLines = true;
+            this.listViewDeleted.Location = new System.Drawing.Point(12, 270);
+            this.listViewDeleted.Name = "listViewDeleted";
+            this.listViewDeleted.Size = new System.Drawing.Size(736, 150);
+            this.listViewDeleted.TabIndex = 4;
+            this.listViewDeleted.UseCompatibleStateImageBehavior = false;
+            this.listViewDeleted.View = System.Windows.Forms.View.Details;
             // 
-            // colDeletedStartNumber
+            // columnHeaderDeletedStartNumber
             // 
-            this.colDeletedStartNumber.Text = "Startnummer";
-            this.colDeletedStartNumber.Width = 100;
+            this.columnHeaderDeletedStartNumber.Text = "Startnummer";
+            this.columnHeaderDeletedStartNumber.Width = 100;
             // 
-            // colDeletedTime
+            // columnHeaderDeletedTime
             // 
-            this.colDeletedTime.Text = "Zeit";
-            this.colDeletedTime.Width = 200;
+            this.columnHeaderDeletedTime.Text = "Zeit";
+            this.columnHeaderDeletedTime.Width = 200;
             // 
-            // btnApply
+            // buttonApply
             // 
-            this.btnApply.Enabled = false;
-            this.btnApply.Location = new System.Drawing.Point(12, 428);
-            this.btnApply.Name = "btnApply";
-            this.btnApply.Size = new System.Drawing.Size(150, 23);
-            this.btnApply.TabIndex = 5;
-            this.btnApply.Text = "Abgleich durchführen";
-            this.btnApply.UseVisualStyleBackColor = true;
-            this.btnApply.Click += new System.EventHandler(this.btnApply_Click);
+            this.buttonApply.Enabled = false;
+            this.buttonApply.Location = new System.Drawing.Point(12, 428);
+            this.buttonApply.Name = "buttonApply";
+            this.buttonApply.Size = new System.Drawing.Size(150, 23);
+            this.buttonApply.TabIndex = 5;
+            this.buttonApply.Text = "Abgleich durchführen";
+            this.buttonApply.UseVisualStyleBackColor = true;
+            this.buttonApply.Click += new System.EventHandler(this.buttonApply_Click);
             // 
             // openFileDialog
             // 
@@ -151,33 +151,33 @@ namespace Match.ManagementApplication.Forms
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 460);
-            this.Controls.Add(this.btnApply);
-            this.Controls.Add(this.lvDeleted);
-            this.Controls.Add(this.lblDeleted);
-            this.Controls.Add(this.lvMissing);
-            this.Controls.Add(this.lblMissing);
-            this.Controls.Add(this.btnCheck);
-            this.Controls.Add(this.btnBrowse);
-            this.Controls.Add(this.txtFile);
-            this.Controls.Add(this.lblFile);
+            this.Controls.Add(this.buttonApply);
+            this.Controls.Add(this.listViewDeleted);
+            this.Controls.Add(this.labelDeleted);
+            this.Controls.Add(this.listViewMissing);
+            this.Controls.Add(this.labelMissing);
+            this.Controls.Add(this.buttonCheck);
+            this.Controls.Add(this.buttonBrowse);
+            this.Controls.Add(this.textBoxFile);
+            this.Controls.Add(this.labelFile);
             this.Name = "frmDataCheck";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Label lblFile;
-        private System.Windows.Forms.TextBox txtFile;
-        private System.Windows.Forms.Button btnBrowse;
-        private System.Windows.Forms.Button btnCheck;
-        private System.Windows.Forms.Label lblMissing;
-        private System.Windows.Forms.ListView lvMissing;
-        private System.Windows.Forms.ColumnHeader colMissingStartNumber;
-        private System.Windows.Forms.ColumnHeader colMissingTime;
-        private System.Windows.Forms.Label lblDeleted;
-        private System.Windows.Forms.ListView lvDeleted;
-        private System.Windows.Forms.ColumnHeader colDeletedStartNumber;
-        private System.Windows.Forms.ColumnHeader colDeletedTime;
-        private System.Windows.Forms.Button btnApply;
+        private System.Windows.Forms.Label labelFile;
+        private System.Windows.Forms.TextBox textBoxFile;
+        private System.Windows.Forms.Button buttonBrowse;
+        private System.Windows.Forms.Button buttonCheck;
+        private System.Windows.Forms.Label labelMissing;
+        private System.Windows.Forms.ListView listViewMissing;
+        private System.Windows.Forms.ColumnHeader columnHeaderMissingStartNumber;
+        private System.Windows.Forms.ColumnHeader columnHeaderMissingTime;
+        private System.Windows.Forms.Label labelDeleted;
+        private System.Windows.Forms.ListView listViewDeleted;
+        private System.Windows.Forms.ColumnHeader columnHeaderDeletedStartNumber;
+        private System.Windows.Forms.ColumnHeader columnHeaderDeletedTime;
+        private System.Windows.Forms.Button buttonApply;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
     }
 }

@@ -28,8 +28,8 @@ namespace Match.ManagementApplication.Forms
         /// <param name="FilePath">Archivdatei der Zeitstation (RegistredParticipantTimes.csv)</param>
         internal static List<RegistredTime> GetMissingTimes(string FilePath)
         {
-            List<string> knownTimes = GetKeys(RegistredTime.GetAll());
-            return RegistredTime.ReadArchive(FilePath, TimingMode.Result).FindAll(t => !knownTimes.Contains(GetKey(t)));
+            List<string> KnownTimes = GetKeys(RegistredTime.GetAll());
+            return RegistredTime.ReadArchive(FilePath, TimingMode.Result).FindAll(t => !KnownTimes.Contains(GetKey(t)));
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace Match.ManagementApplication.Forms
         /// <param name="FilePath">Archivdatei der Zeitstation (RegistredParticipantTimes.csv)</param>
         internal static List<RegistredTime> GetDeletedTimes(string FilePath)
         {
-            List<string> knownTimes = GetKeys(RegistredTime.GetAll());
-            return RegistredTime.ReadArchive(FilePath, TimingMode.Deletion).FindAll(t => knownTimes.Contains(GetKey(t)));
+            List<string> KnownTimes = GetKeys(RegistredTime.GetAll());
+            return RegistredTime.ReadArchive(FilePath, TimingMode.Deletion).FindAll(t => KnownTimes.Contains(GetKey(t)));
         }
 
         /// <summary>
@@ -47,10 +47,10 @@ namespace Match.ManagementApplication.Forms
         /// </summary>
         internal static void ApplyDifferences(List<RegistredTime> MissingTimes, List<RegistredTime> DeletedTimes)
         {
-            foreach (RegistredTime time in MissingTimes)
-                time.Register();
-            foreach (RegistredTime time in DeletedTimes)
-                time.UnRegister();
+            foreach (RegistredTime Time in MissingTimes)
+                Time.Register();
+            foreach (RegistredTime Time in DeletedTimes)
+                Time.UnRegister();
         }
 
         /// <summary>
@@ -68,40 +68,40 @@ namespace Match.ManagementApplication.Forms
 
         private void CheckFile()
         {
-            _MissingTimes = GetMissingTimes(txtFile.Text);
-            _DeletedTimes = GetDeletedTimes(txtFile.Text);
-            FillListView(lvMissing, _MissingTimes);
-            FillListView(lvDeleted, _DeletedTimes);
-            btnApply.Enabled = _MissingTimes.Count + _DeletedTimes.Count > 0;
+            _MissingTimes = GetMissingTimes(textBoxFile.Text);
+            _DeletedTimes = GetDeletedTimes(textBoxFile.Text);
+            FillListView(listViewMissing, _MissingTimes);
+            FillListView(listViewDeleted, _DeletedTimes);
+            buttonApply.Enabled = _MissingTimes.Count + _DeletedTimes.Count > 0;
         }
 
         private static void FillListView(ListView ListView, List<RegistredTime> Times)
         {
             ListView.Items.Clear();
-            foreach (RegistredTime time in Times)
+            foreach (RegistredTime Time in Times)
             {
-                ListView.Items.Add(new ListViewItem(new string[] { time.StartNumber,
-                                                                   time.Time.ToString() + "." + time.Time.Millisecond.ToString("000") }));
+                ListView.Items.Add(new ListViewItem(new string[] { Time.StartNumber,
+                                                                   Time.Time.ToString() + "." + Time.Time.Millisecond.ToString("000") }));
             }
         }
 
-        private void btnBrowse_Click(object sender, EventArgs e)
+        private void buttonBrowse_Click(object sender, EventArgs e)
         {
             if (openFileDialog.ShowDialog() == DialogResult.OK)
-                txtFile.Text = openFileDialog.FileName;
+                textBoxFile.Text = openFileDialog.FileName;
         }
 
-        private void btnCheck_Click(object sender, EventArgs e)
+        private void buttonCheck_Click(object sender, EventArgs e)
         {
-            if (!File.Exists(txtFile.Text))
+            if (!File.Exists(textBoxFile.Text))
             {
-                MessageBox.Show("Die Datei " + txtFile.Text + " ist nicht vorhanden!", "Rohdatenabgleich", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Die Datei " + textBoxFile.Text + " ist nicht vorhanden!", "Rohdatenabgleich", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             CheckFile();
         }
 
-        private void btnApply_Click(object sender, EventArgs e)
+        private void buttonApply_Click(object sender, EventArgs e)
         {
             ApplyDifferences(_MissingTimes, _DeletedTimes);
             // Nach dem Abgleich dürfen keine Unterschiede mehr angezeigt werden

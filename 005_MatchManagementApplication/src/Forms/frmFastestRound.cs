@@ -13,9 +13,9 @@ namespace Match.ManagementApplication.Forms
         {
             InitializeComponent();
 
-            FormHelper.getInstance().FillComoboxWithRaceData(cmbRace);
-            if (cmbRace.Items.Count > 0)
-                cmbRace.SelectedIndex = 0;
+            FormHelper.getInstance().FillComoboxWithRaceData(comboBoxRace);
+            if (comboBoxRace.Items.Count > 0)
+                comboBoxRace.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -23,32 +23,32 @@ namespace Match.ManagementApplication.Forms
         /// </summary>
         internal static List<ParticipantRoundInfo> GetFastestRounds(Race Race)
         {
-            Dictionary<string, ParticipantRoundInfo> fastestRounds = new Dictionary<string, ParticipantRoundInfo>();
-            foreach (ParticipantRoundInfo info in frmRoundSpeed.GetRoundInfos(Race))
+            Dictionary<string, ParticipantRoundInfo> FastestRounds = new Dictionary<string, ParticipantRoundInfo>();
+            foreach (ParticipantRoundInfo RoundInfo in frmRoundSpeed.GetRoundInfos(Race))
             {
-                if (!fastestRounds.ContainsKey(info.RoundNumber) || info.Time < fastestRounds[info.RoundNumber].Time)
-                    fastestRounds[info.RoundNumber] = info;
+                if (!FastestRounds.ContainsKey(RoundInfo.RoundNumber) || RoundInfo.Time < FastestRounds[RoundInfo.RoundNumber].Time)
+                    FastestRounds[RoundInfo.RoundNumber] = RoundInfo;
             }
 
-            List<ParticipantRoundInfo> infos = new List<ParticipantRoundInfo>(fastestRounds.Values);
-            infos.Sort((x, y) => int.Parse(x.RoundNumber).CompareTo(int.Parse(y.RoundNumber)));
-            return infos;
+            List<ParticipantRoundInfo> RoundInfos = new List<ParticipantRoundInfo>(FastestRounds.Values);
+            RoundInfos.Sort((x, y) => int.Parse(x.RoundNumber).CompareTo(int.Parse(y.RoundNumber)));
+            return RoundInfos;
         }
 
-        private void btnShow_Click(object sender, EventArgs e)
+        private void buttonShow_Click(object sender, EventArgs e)
         {
-            if (cmbRace.SelectedItem == null)
+            if (comboBoxRace.SelectedItem == null)
                 return;
 
-            lvRounds.Items.Clear();
-            foreach (ParticipantRoundInfo info in GetFastestRounds(Race.Get(((ComboBoxItem)cmbRace.SelectedItem).ID)))
+            listViewRounds.Items.Clear();
+            foreach (ParticipantRoundInfo RoundInfo in GetFastestRounds(Race.Get(((ComboBoxItem)comboBoxRace.SelectedItem).ID)))
             {
-                lvRounds.Items.Add(new ListViewItem(new string[] { info.RoundNumber,
-                                                                   info.Time.ToString(@"hh\:mm\:ss\.ff"),
-                                                                   info.Speed.ToString("0.00"),
-                                                                   info.StartNumber,
-                                                                   info.FirstName + " " + info.LastName,
-                                                                   info.Club }));
+                listViewRounds.Items.Add(new ListViewItem(new string[] { RoundInfo.RoundNumber,
+                                                                         RoundInfo.Time.ToString(@"hh\:mm\:ss\.ff"),
+                                                                         RoundInfo.Speed.ToString("0.00"),
+                                                                         RoundInfo.StartNumber,
+                                                                         RoundInfo.FirstName + " " + RoundInfo.LastName,
+                                                                         RoundInfo.Club }));
             }
         }
     }

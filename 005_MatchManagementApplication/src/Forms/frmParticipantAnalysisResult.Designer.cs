@@ -15,114 +15,114 @@ namespace Match.ManagementApplication.Forms
 
         private void InitializeComponent()
         {
-            this.lblStartNumber = new System.Windows.Forms.Label();
-            this.txtStartNumber = new System.Windows.Forms.TextBox();
-            this.btnShow = new System.Windows.Forms.Button();
-            this.lblParticipant = new System.Windows.Forms.Label();
-            this.lvRounds = new System.Windows.Forms.ListView();
-            this.colRound = new System.Windows.Forms.ColumnHeader();
-            this.colTime = new System.Windows.Forms.ColumnHeader();
-            this.colDistance = new System.Windows.Forms.ColumnHeader();
-            this.colSpeed = new System.Windows.Forms.ColumnHeader();
+            this.labelStartNumber = new System.Windows.Forms.Label();
+            this.textBoxStartNumber = new System.Windows.Forms.TextBox();
+            this.buttonShow = new System.Windows.Forms.Button();
+            this.labelParticipant = new System.Windows.Forms.Label();
+            this.listViewRounds = new System.Windows.Forms.ListView();
+            this.columnHeaderRound = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderTime = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderDistance = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderSpeed = new System.Windows.Forms.ColumnHeader();
             this.SuspendLayout();
             // 
-            // lblStartNumber
+            // labelStartNumber
             // 
-            this.lblStartNumber.AutoSize = true;
-            this.lblStartNumber.Location = new System.Drawing.Point(12, 50);
-            this.lblStartNumber.Name = "lblStartNumber";
-            this.lblStartNumber.Size = new System.Drawing.Size(70, 13);
-            this.lblStartNumber.Text = "Startnummer:";
+            this.labelStartNumber.AutoSize = true;
+            this.labelStartNumber.Location = new System.Drawing.Point(12, 50);
+            this.labelStartNumber.Name = "labelStartNumber";
+            this.labelStartNumber.Size = new System.Drawing.Size(70, 13);
+            this.labelStartNumber.Text = "Startnummer:";
             // 
-            // txtStartNumber
+            // textBoxStartNumber
             // 
-            this.txtStartNumber.Location = new System.Drawing.Point(95, 47);
-            this.txtStartNumber.Name = "txtStartNumber";
-            this.txtStartNumber.Size = new System.Drawing.Size(100, 20);
-            this.txtStartNumber.TabIndex = 0;
+            this.textBoxStartNumber.Location = new System.Drawing.Point(95, 47);
+            this.textBoxStartNumber.Name = "textBoxStartNumber";
+            this.textBoxStartNumber.Size = new System.Drawing.Size(100, 20);
+            this.textBoxStartNumber.TabIndex = 0;
             // 
-            // btnShow
+            // buttonShow
             // 
-            this.btnShow.Location = new System.Drawing.Point(205, 45);
-            this.btnShow.Name = "btnShow";
-            this.btnShow.Size = new System.Drawing.Size(100, 23);
-            this.btnShow.TabIndex = 1;
-            this.btnShow.Text = "Anzeigen";
-            this.btnShow.UseVisualStyleBackColor = true;
-            this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
+            this.buttonShow.Location = new System.Drawing.Point(205, 45);
+            this.buttonShow.Name = "buttonShow";
+            this.buttonShow.Size = new System.Drawing.Size(100, 23);
+            this.buttonShow.TabIndex = 1;
+            this.buttonShow.Text = "Anzeigen";
+            this.buttonShow.UseVisualStyleBackColor = true;
+            this.buttonShow.Click += new System.EventHandler(this.buttonShow_Click);
             // 
-            // lblParticipant
+            // labelParticipant
             // 
-            this.lblParticipant.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.labelParticipant.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblParticipant.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.lblParticipant.Location = new System.Drawing.Point(12, 78);
-            this.lblParticipant.Name = "lblParticipant";
-            this.lblParticipant.Size = new System.Drawing.Size(736, 20);
+            this.labelParticipant.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.labelParticipant.Location = new System.Drawing.Point(12, 78);
+            this.labelParticipant.Name = "labelParticipant";
+            this.labelParticipant.Size = new System.Drawing.Size(736, 20);
             // 
-            // lvRounds
+            // listViewRounds
             // 
-            this.lvRounds.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.listViewRounds.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.lvRounds.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.colRound,
-            this.colTime,
-            this.colDistance,
-            this.colSpeed});
-            this.lvRounds.FullRowSelect = true;
-            this.lvRounds.GridLines = true;
-            this.lvRounds.Location = new System.Drawing.Point(12, 104);
-            this.lvRounds.Name = "lvRounds";
-            this.lvRounds.Size = new System.Drawing.Size(736, 344);
-            this.lvRounds.TabIndex = 2;
-            this.lvRounds.UseCompatibleStateImageBehavior = false;
-            this.lvRounds.View = System.Windows.Forms.View.Details;
+            this.listViewRounds.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderRound,
+            this.columnHeaderTime,
+            this.columnHeaderDistance,
+            this.columnHeaderSpeed});
+            this.listViewRounds.FullRowSelect = true;
+            this.listViewRounds.GridLines = true;
+            this.listViewRounds.Location = new System.Drawing.Point(12, 104);
+            this.listViewRounds.Name = "listViewRounds";
+            this.listViewRounds.Size = new System.Drawing.Size(736, 344);
+            this.listViewRounds.TabIndex = 2;
+            this.listViewRounds.UseCompatibleStateImageBehavior = false;
+            this.listViewRounds.View = System.Windows.Forms.View.Details;
             // 
-            // colRound
+            // columnHeaderRound
             // 
-            this.colRound.Text = "Runde";
-            this.colRound.Width = 60;
+            this.columnHeaderRound.Text = "Runde";
+            this.columnHeaderRound.Width = 60;
             // 
-            // colTime
+            // columnHeaderTime
             // 
-            this.colTime.Text = "Rundenzeit";
-            this.colTime.Width = 110;
+            this.columnHeaderTime.Text = "Rundenzeit";
+            this.columnHeaderTime.Width = 110;
             // 
-            // colDistance
+            // columnHeaderDistance
             // 
-            this.colDistance.Text = "Distanz (km)";
-            this.colDistance.Width = 100;
+            this.columnHeaderDistance.Text = "Distanz (km)";
+            this.columnHeaderDistance.Width = 100;
             // 
-            // colSpeed
+            // columnHeaderSpeed
             // 
-            this.colSpeed.Text = "Geschwindigkeit (km/h)";
-            this.colSpeed.Width = 140;
+            this.columnHeaderSpeed.Text = "Geschwindigkeit (km/h)";
+            this.columnHeaderSpeed.Width = 140;
             // 
             // frmParticipantAnalysisResult
             // 
-            this.AcceptButton = this.btnShow;
+            this.AcceptButton = this.buttonShow;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 460);
-            this.Controls.Add(this.lvRounds);
-            this.Controls.Add(this.lblParticipant);
-            this.Controls.Add(this.btnShow);
-            this.Controls.Add(this.txtStartNumber);
-            this.Controls.Add(this.lblStartNumber);
+            this.Controls.Add(this.listViewRounds);
+            this.Controls.Add(this.labelParticipant);
+            this.Controls.Add(this.buttonShow);
+            this.Controls.Add(this.textBoxStartNumber);
+            this.Controls.Add(this.labelStartNumber);
             this.Name = "frmParticipantAnalysisResult";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Label lblStartNumber;
-        private System.Windows.Forms.TextBox txtStartNumber;
-        private System.Windows.Forms.Button btnShow;
-        private System.Windows.Forms.Label lblParticipant;
-        private System.Windows.Forms.ListView lvRounds;
-        private System.Windows.Forms.ColumnHeader colRound;
-        private System.Windows.Forms.ColumnHeader colTime;
-        private System.Windows.Forms.ColumnHeader colDistance;
-        private System.Windows.Forms.ColumnHeader colSpeed;
+        private System.Windows.Forms.Label labelStartNumber;
+        private System.Windows.Forms.TextBox textBoxStartNumber;
+        private System.Windows.Forms.Button buttonShow;
+        private System.Windows.Forms.Label labelParticipant;
+        private System.Windows.Forms.ListView listViewRounds;
+        private System.Windows.Forms.ColumnHeader columnHeaderRound;
+        private System.Windows.Forms.ColumnHeader columnHeaderTime;
+        private System.Windows.Forms.ColumnHeader columnHeaderDistance;
+        private System.Windows.Forms.ColumnHeader columnHeaderSpeed;
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using Match.Business;
 using Match.ManagementApplication.AbstractClasses;
@@ -15,37 +14,41 @@ namespace Match.ManagementApplication.Forms
         }
 
         /// <summary>
-        /// Sucht den Starter zur Startnummer
+        /// Zeigt Name, Wettkampf und Runden des Starters mit der Startnummer
         /// </summary>
-        /// <returns>Participant | null wenn die Startnummer nicht vergeben ist</returns>
-        internal static Participant GetParticipant(string StartNumber)
+        /// <returns>False, wenn die Startnummer keinem Starter zugeordnet ist</returns>
+        internal bool ShowParticipant(string StartNumber)
         {
+            listViewRounds.Items.Clear();
+            labelParticipant.Text = "";
+            // Ohne Eingabe fände GetByStartNumber einen Starter, der noch keine Startnummer hat
             if (StartNumber == "")
-                return null;
-            // Die Suche findet die Nummer in allen Spalten, nur die genaue Startnummer zählt
-            return Participant.Get(StartNumber).Find(p => p.StartNumber == StartNumber);
+                return false;
+
+            Participant Participant = Participant.GetByStartNumber(StartNumber);
+            try
+            {
+                labelParticipant.Text = Participant.FirstName + " " + Participant.LastName + ", " + Participant.Club + " - " + Participant.RaceName + " / " + Participant.StartClassName;
+            }
+            catch (NullReferenceException)
+            {
+                // Für eine nicht vergebene Startnummer liefert GetByStartNumber einen Starter ohne Datensatz
+                return false;
+            }
+            foreach (ParticipantRoundInfo RoundInfo in ParticipantRoundInfo.GetForParticipant(Participant))
+            {
+                listViewRounds.Items.Add(new ListViewItem(new string[] { RoundInfo.RoundNumber,
+                                                                         RoundInfo.Time.ToString(@"hh\:mm\:ss\.ff"),
+                                                                         RoundInfo.Lenght.ToString("0.00"),
+                                                                         RoundInfo.Speed.ToString("0.00") }));
+            }
+            return true;
         }
 
-        private void btnShow_Click(object sender, EventArgs e)
+        private void buttonShow_Click(object sender, EventArgs e)
         {
-            lvRounds.Items.Clear();
-            lblParticipant.Text = "";
-
-            Participant participant = GetParticipant(txtStartNumber.Text.Trim());
-            if (participant == null)
-            {
-                MessageBox.Show("Die Startnummer " + txtStartNumber.Text + " ist keinem Starter zugeordnet!", "Starterauswertung", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-
-            lblParticipant.Text = participant.FirstName + " " + participant.LastName + ", " + participant.Club + " - " + participant.RaceName + " / " + participant.StartClassName;
-            foreach (ParticipantRoundInfo info in ParticipantRoundInfo.GetForParticipant(participant))
-            {
-                lvRounds.Items.Add(new ListViewItem(new string[] { info.RoundNumber,
-                                                                   info.Time.ToString(@"hh\:mm\:ss\.ff"),
-                                                                   info.Lenght.ToString("0.00"),
-                                                                   info.Speed.ToString("0.00") }));
-            }
+            if (!ShowParticipant(textBoxStartNumber.Text.Trim()))
+                MessageBox.Show("Die Startnummer " + textBoxStartNumber.Text + " ist keinem Starter zugeordnet!", "Starterauswertung", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

@@ -15,155 +15,155 @@ namespace Match.ManagementApplication.Forms
 
         private void InitializeComponent()
         {
-            this.lblRace = new System.Windows.Forms.Label();
-            this.cmbRace = new System.Windows.Forms.ComboBox();
-            this.lblStartClass = new System.Windows.Forms.Label();
-            this.cmbStartClass = new System.Windows.Forms.ComboBox();
-            this.lblGender = new System.Windows.Forms.Label();
-            this.cmbGender = new System.Windows.Forms.ComboBox();
-            this.btnShow = new System.Windows.Forms.Button();
-            this.lvResults = new System.Windows.Forms.ListView();
-            this.colPosition = new System.Windows.Forms.ColumnHeader();
-            this.colStartNumber = new System.Windows.Forms.ColumnHeader();
-            this.colName = new System.Windows.Forms.ColumnHeader();
-            this.colClub = new System.Windows.Forms.ColumnHeader();
-            this.colTime = new System.Windows.Forms.ColumnHeader();
+            this.labelRace = new System.Windows.Forms.Label();
+            this.comboBoxRace = new System.Windows.Forms.ComboBox();
+            this.labelStartClass = new System.Windows.Forms.Label();
+            this.comboBoxStartClass = new System.Windows.Forms.ComboBox();
+            this.labelGender = new System.Windows.Forms.Label();
+            this.comboBoxGender = new System.Windows.Forms.ComboBox();
+            this.buttonShow = new System.Windows.Forms.Button();
+            this.listViewResults = new System.Windows.Forms.ListView();
+            this.columnHeaderPosition = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderStartNumber = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderName = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderClub = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderTime = new System.Windows.Forms.ColumnHeader();
             this.SuspendLayout();
             // 
-            // lblRace
+            // labelRace
             // 
-            this.lblRace.AutoSize = true;
-            this.lblRace.Location = new System.Drawing.Point(12, 50);
-            this.lblRace.Name = "lblRace";
-            this.lblRace.Size = new System.Drawing.Size(46, 13);
-            this.lblRace.Text = "Rennen:";
+            this.labelRace.AutoSize = true;
+            this.labelRace.Location = new System.Drawing.Point(12, 50);
+            this.labelRace.Name = "labelRace";
+            this.labelRace.Size = new System.Drawing.Size(46, 13);
+            this.labelRace.Text = "Wettkampf:";
             // 
-            // cmbRace
+            // comboBoxRace
             // 
-            this.cmbRace.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRace.Location = new System.Drawing.Point(80, 47);
-            this.cmbRace.Name = "cmbRace";
-            this.cmbRace.Size = new System.Drawing.Size(200, 21);
-            this.cmbRace.TabIndex = 0;
+            this.comboBoxRace.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxRace.Location = new System.Drawing.Point(80, 47);
+            this.comboBoxRace.Name = "comboBoxRace";
+            this.comboBoxRace.Size = new System.Drawing.Size(200, 21);
+            this.comboBoxRace.TabIndex = 0;
             // 
-            // lblStartClass
+            // labelStartClass
             // 
-            this.lblStartClass.AutoSize = true;
-            this.lblStartClass.Location = new System.Drawing.Point(295, 50);
-            this.lblStartClass.Name = "lblStartClass";
-            this.lblStartClass.Size = new System.Drawing.Size(62, 13);
-            this.lblStartClass.Text = "Startklasse:";
+            this.labelStartClass.AutoSize = true;
+            this.labelStartClass.Location = new System.Drawing.Point(295, 50);
+            this.labelStartClass.Name = "labelStartClass";
+            this.labelStartClass.Size = new System.Drawing.Size(62, 13);
+            this.labelStartClass.Text = "Startklasse:";
             // 
-            // cmbStartClass
+            // comboBoxStartClass
             // 
-            this.cmbStartClass.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbStartClass.Location = new System.Drawing.Point(365, 47);
-            this.cmbStartClass.Name = "cmbStartClass";
-            this.cmbStartClass.Size = new System.Drawing.Size(160, 21);
-            this.cmbStartClass.TabIndex = 1;
+            this.comboBoxStartClass.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxStartClass.Location = new System.Drawing.Point(365, 47);
+            this.comboBoxStartClass.Name = "comboBoxStartClass";
+            this.comboBoxStartClass.Size = new System.Drawing.Size(160, 21);
+            this.comboBoxStartClass.TabIndex = 1;
             // 
-            // lblGender
+            // labelGender
             // 
-            this.lblGender.AutoSize = true;
-            this.lblGender.Location = new System.Drawing.Point(540, 50);
-            this.lblGender.Name = "lblGender";
-            this.lblGender.Size = new System.Drawing.Size(64, 13);
-            this.lblGender.Text = "Geschlecht:";
+            this.labelGender.AutoSize = true;
+            this.labelGender.Location = new System.Drawing.Point(540, 50);
+            this.labelGender.Name = "labelGender";
+            this.labelGender.Size = new System.Drawing.Size(64, 13);
+            this.labelGender.Text = "Geschlecht:";
             // 
-            // cmbGender
+            // comboBoxGender
             // 
-            this.cmbGender.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbGender.Location = new System.Drawing.Point(610, 47);
-            this.cmbGender.Name = "cmbGender";
-            this.cmbGender.Size = new System.Drawing.Size(138, 21);
-            this.cmbGender.TabIndex = 2;
+            this.comboBoxGender.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxGender.Location = new System.Drawing.Point(610, 47);
+            this.comboBoxGender.Name = "comboBoxGender";
+            this.comboBoxGender.Size = new System.Drawing.Size(138, 21);
+            this.comboBoxGender.TabIndex = 2;
             // 
-            // btnShow
+            // buttonShow
             // 
-            this.btnShow.Location = new System.Drawing.Point(12, 76);
-            this.btnShow.Name = "btnShow";
-            this.btnShow.Size = new System.Drawing.Size(100, 23);
-            this.btnShow.TabIndex = 3;
-            this.btnShow.Text = "Anzeigen";
-            this.btnShow.UseVisualStyleBackColor = true;
-            this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
+            this.buttonShow.Location = new System.Drawing.Point(12, 76);
+            this.buttonShow.Name = "buttonShow";
+            this.buttonShow.Size = new System.Drawing.Size(100, 23);
+            this.buttonShow.TabIndex = 3;
+            this.buttonShow.Text = "Anzeigen";
+            this.buttonShow.UseVisualStyleBackColor = true;
+            this.buttonShow.Click += new System.EventHandler(this.buttonShow_Click);
             // 
-            // lvResults
+            // listViewResults
             // 
-            this.lvResults.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.listViewResults.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.lvResults.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.colPosition,
-            this.colStartNumber,
-            this.colName,
-            this.colClub,
-            this.colTime});
-            this.lvResults.FullRowSelect = true;
-            this.lvResults.GridLines = true;
-            this.lvResults.Location = new System.Drawing.Point(12, 106);
-            this.lvResults.Name = "lvResults";
-            this.lvResults.Size = new System.Drawing.Size(736, 342);
-            this.lvResults.TabIndex = 4;
-            this.lvResults.UseCompatibleStateImageBehavior = false;
-            this.lvResults.View = System.Windows.Forms.View.Details;
+            this.listViewResults.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderPosition,
+            this.columnHeaderStartNumber,
+            this.columnHeaderName,
+            this.columnHeaderClub,
+            this.columnHeaderTime});
+            this.listViewResults.FullRowSelect = true;
+            this.listViewResults.GridLines = true;
+            this.listViewResults.Location = new System.Drawing.Point(12, 106);
+            this.listViewResults.Name = "listViewResults";
+            this.listViewResults.Size = new System.Drawing.Size(736, 342);
+            this.listViewResults.TabIndex = 4;
+            this.listViewResults.UseCompatibleStateImageBehavior = false;
+            this.listViewResults.View = System.Windows.Forms.View.Details;
             // 
-            // colPosition
+            // columnHeaderPosition
             // 
-            this.colPosition.Text = "Platz";
-            this.colPosition.Width = 50;
+            this.columnHeaderPosition.Text = "Platz";
+            this.columnHeaderPosition.Width = 50;
             // 
-            // colStartNumber
+            // columnHeaderStartNumber
             // 
-            this.colStartNumber.Text = "Startnummer";
-            this.colStartNumber.Width = 90;
+            this.columnHeaderStartNumber.Text = "Startnummer";
+            this.columnHeaderStartNumber.Width = 90;
             // 
-            // colName
+            // columnHeaderName
             // 
-            this.colName.Text = "Name";
-            this.colName.Width = 220;
+            this.columnHeaderName.Text = "Name";
+            this.columnHeaderName.Width = 220;
             // 
-            // colClub
+            // columnHeaderClub
             // 
-            this.colClub.Text = "Verein";
-            this.colClub.Width = 220;
+            this.columnHeaderClub.Text = "Verein";
+            this.columnHeaderClub.Width = 220;
             // 
-            // colTime
+            // columnHeaderTime
             // 
-            this.colTime.Text = "Zeit";
-            this.colTime.Width = 100;
+            this.columnHeaderTime.Text = "Zeit";
+            this.columnHeaderTime.Width = 100;
             // 
             // frmResultList
             // 
-            this.AcceptButton = this.btnShow;
+            this.AcceptButton = this.buttonShow;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 460);
-            this.Controls.Add(this.lvResults);
-            this.Controls.Add(this.btnShow);
-            this.Controls.Add(this.cmbGender);
-            this.Controls.Add(this.lblGender);
-            this.Controls.Add(this.cmbStartClass);
-            this.Controls.Add(this.lblStartClass);
-            this.Controls.Add(this.cmbRace);
-            this.Controls.Add(this.lblRace);
+            this.Controls.Add(this.listViewResults);
+            this.Controls.Add(this.buttonShow);
+            this.Controls.Add(this.comboBoxGender);
+            this.Controls.Add(this.labelGender);
+            this.Controls.Add(this.comboBoxStartClass);
+            this.Controls.Add(this.labelStartClass);
+            this.Controls.Add(this.comboBoxRace);
+            this.Controls.Add(this.labelRace);
             this.Name = "frmResultList";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Label lblRace;
-        private System.Windows.Forms.ComboBox cmbRace;
-        private System.Windows.Forms.Label lblStartClass;
-        private System.Windows.Forms.ComboBox cmbStartClass;
-        private System.Windows.Forms.Label lblGender;
-        private System.Windows.Forms.ComboBox cmbGender;
-        private System.Windows.Forms.Button btnShow;
-        private System.Windows.Forms.ListView lvResults;
-        private System.Windows.Forms.ColumnHeader colPosition;
-        private System.Windows.Forms.ColumnHeader colStartNumber;
-        private System.Windows.Forms.ColumnHeader colName;
-        private System.Windows.Forms.ColumnHeader colClub;
-        private System.Windows.Forms.ColumnHeader colTime;
+        private System.Windows.Forms.Label labelRace;
+        private System.Windows.Forms.ComboBox comboBoxRace;
+        private System.Windows.Forms.Label labelStartClass;
+        private System.Windows.Forms.ComboBox comboBoxStartClass;
+        private System.Windows.Forms.Label labelGender;
+        private System.Windows.Forms.ComboBox comboBoxGender;
+        private System.Windows.Forms.Button buttonShow;
+        private System.Windows.Forms.ListView listViewResults;
+        private System.Windows.Forms.ColumnHeader columnHeaderPosition;
+        private System.Windows.Forms.ColumnHeader columnHeaderStartNumber;
+        private System.Windows.Forms.ColumnHeader columnHeaderName;
+        private System.Windows.Forms.ColumnHeader columnHeaderClub;
+        private System.Windows.Forms.ColumnHeader columnHeaderTime;
     }
 }

@@ -14,16 +14,16 @@ namespace Match.ManagementApplication.Forms
         {
             InitializeComponent();
 
-            FormHelper.getInstance().FillComoboxWithRaceData(cmbRace);
-            FormHelper.getInstance().FillComoboxWithStartClassData(cmbStartClass);
-            FormHelper.getInstance().FillComoboxWithGender(cmbGender);
+            FormHelper.getInstance().FillComoboxWithRaceData(comboBoxRace);
+            FormHelper.getInstance().FillComoboxWithStartClassData(comboBoxStartClass);
+            FormHelper.getInstance().FillComoboxWithGender(comboBoxGender);
             // Der erste Eintrag steht für "ohne Filter"
-            cmbStartClass.Items.Insert(0, "Alle Startklassen");
-            cmbGender.Items.Insert(0, "Alle");
-            cmbStartClass.SelectedIndex = 0;
-            cmbGender.SelectedIndex = 0;
-            if (cmbRace.Items.Count > 0)
-                cmbRace.SelectedIndex = 0;
+            comboBoxStartClass.Items.Insert(0, "Alle");
+            comboBoxGender.Items.Insert(0, "Alle");
+            comboBoxStartClass.SelectedIndex = 0;
+            comboBoxGender.SelectedIndex = 0;
+            if (comboBoxRace.Items.Count > 0)
+                comboBoxRace.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -34,52 +34,52 @@ namespace Match.ManagementApplication.Forms
         /// <param name="Gender">Geschlecht | null für alle</param>
         internal static List<string[]> GetResultRows(Race Race, StartClass StartClass, GenderType? Gender)
         {
-            List<string[]> rows = new List<string[]>();
+            List<string[]> Rows = new List<string[]>();
             // Ohne Startzeit hat das Rennen noch keine Ergebnisse
             if (Race.StartTime == null)
-                return rows;
+                return Rows;
 
-            List<RegistredTime> times;
+            List<RegistredTime> Times;
             if (StartClass == null && Gender == null)
-                times = RegistredTime.GetFinishTimesPosTotal(DateTime.Now, Race);
+                Times = RegistredTime.GetFinishTimesPosTotal(DateTime.Now, Race);
             else if (StartClass == null)
-                times = RegistredTime.GetFinishTimesPosTotalGender(DateTime.Now, Race, Gender.Value);
+                Times = RegistredTime.GetFinishTimesPosTotalGender(DateTime.Now, Race, Gender.Value);
             else if (Gender == null)
-                times = RegistredTime.GetFinishTimesPosStartClass(DateTime.Now, Race, StartClass);
+                Times = RegistredTime.GetFinishTimesPosStartClass(DateTime.Now, Race, StartClass);
             else
-                times = RegistredTime.GetFinishTimesPosStartClassGender(DateTime.Now, Race, StartClass, Gender.Value);
+                Times = RegistredTime.GetFinishTimesPosStartClassGender(DateTime.Now, Race, StartClass, Gender.Value);
 
             // Die Zeiten kommen schnellste zuerst, die Position in der Liste ist der Platz
-            foreach (RegistredTime time in times)
+            foreach (RegistredTime Time in Times)
             {
-                Participant participant = Participant.GetByStartNumber(time.StartNumber);
-                rows.Add(new string[] { (rows.Count + 1).ToString(),
-                                        time.StartNumber,
-                                        participant.FirstName + " " + participant.LastName,
-                                        participant.Club,
-                                        (time.Time - Race.StartTime.Value).ToString(@"hh\:mm\:ss") });
+                Participant Participant = Participant.GetByStartNumber(Time.StartNumber);
+                Rows.Add(new string[] { (Rows.Count + 1).ToString(),
+                                        Time.StartNumber,
+                                        Participant.FirstName + " " + Participant.LastName,
+                                        Participant.Club,
+                                        (Time.Time - Race.StartTime.Value).ToString(@"hh\:mm\:ss") });
             }
 
-            return rows;
+            return Rows;
         }
 
-        private void btnShow_Click(object sender, EventArgs e)
+        private void buttonShow_Click(object sender, EventArgs e)
         {
-            if (cmbRace.SelectedItem == null)
+            if (comboBoxRace.SelectedItem == null)
                 return;
 
-            Race race = Race.Get(((ComboBoxItem)cmbRace.SelectedItem).ID);
-            StartClass startClass = null;
-            if (cmbStartClass.SelectedIndex > 0)
-                startClass = StartClass.Get(((ComboBoxItem)cmbStartClass.SelectedItem).ID);
-            GenderType? gender = null;
-            if (cmbGender.SelectedIndex > 0)
-                gender = (GenderType)Enum.Parse(typeof(GenderType), cmbGender.Text);
+            Race Race = Race.Get(((ComboBoxItem)comboBoxRace.SelectedItem).ID);
+            StartClass StartClass = null;
+            if (comboBoxStartClass.SelectedIndex > 0)
+                StartClass = StartClass.Get(((ComboBoxItem)comboBoxStartClass.SelectedItem).ID);
+            GenderType? Gender = null;
+            if (comboBoxGender.SelectedIndex > 0)
+                Gender = (GenderType)Enum.Parse(typeof(GenderType), comboBoxGender.Text);
 
-            lvResults.Items.Clear();
-            foreach (string[] row in GetResultRows(race, startClass, gender))
+            listViewResults.Items.Clear();
+            foreach (string[] Row in GetResultRows(Race, StartClass, Gender))
             {
-                lvResults.Items.Add(new ListViewItem(row));
+                listViewResults.Items.Add(new ListViewItem(Row));
             }
         }
     }

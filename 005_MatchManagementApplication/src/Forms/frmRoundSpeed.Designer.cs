@@ -15,118 +15,118 @@ namespace Match.ManagementApplication.Forms
 
         private void InitializeComponent()
         {
-            this.lblRace = new System.Windows.Forms.Label();
-            this.cmbRace = new System.Windows.Forms.ComboBox();
-            this.btnShow = new System.Windows.Forms.Button();
-            this.lvRounds = new System.Windows.Forms.ListView();
-            this.colStartNumber = new System.Windows.Forms.ColumnHeader();
-            this.colName = new System.Windows.Forms.ColumnHeader();
-            this.colRound = new System.Windows.Forms.ColumnHeader();
-            this.colTime = new System.Windows.Forms.ColumnHeader();
-            this.colDistance = new System.Windows.Forms.ColumnHeader();
-            this.colSpeed = new System.Windows.Forms.ColumnHeader();
+            this.labelRace = new System.Windows.Forms.Label();
+            this.comboBoxRace = new System.Windows.Forms.ComboBox();
+            this.buttonShow = new System.Windows.Forms.Button();
+            this.listViewRounds = new System.Windows.Forms.ListView();
+            this.columnHeaderStartNumber = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderName = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderRound = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderTime = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderDistance = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderSpeed = new System.Windows.Forms.ColumnHeader();
             this.SuspendLayout();
             // 
-            // lblRace
+            // labelRace
             // 
-            this.lblRace.AutoSize = true;
-            this.lblRace.Location = new System.Drawing.Point(12, 50);
-            this.lblRace.Name = "lblRace";
-            this.lblRace.Size = new System.Drawing.Size(46, 13);
-            this.lblRace.Text = "Rennen:";
+            this.labelRace.AutoSize = true;
+            this.labelRace.Location = new System.Drawing.Point(12, 50);
+            this.labelRace.Name = "labelRace";
+            this.labelRace.Size = new System.Drawing.Size(46, 13);
+            this.labelRace.Text = "Wettkampf:";
             // 
-            // cmbRace
+            // comboBoxRace
             // 
-            this.cmbRace.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRace.Location = new System.Drawing.Point(80, 47);
-            this.cmbRace.Name = "cmbRace";
-            this.cmbRace.Size = new System.Drawing.Size(200, 21);
-            this.cmbRace.TabIndex = 0;
+            this.comboBoxRace.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxRace.Location = new System.Drawing.Point(80, 47);
+            this.comboBoxRace.Name = "comboBoxRace";
+            this.comboBoxRace.Size = new System.Drawing.Size(200, 21);
+            this.comboBoxRace.TabIndex = 0;
             // 
-            // btnShow
+            // buttonShow
             // 
-            this.btnShow.Location = new System.Drawing.Point(290, 46);
-            this.btnShow.Name = "btnShow";
-            this.btnShow.Size = new System.Drawing.Size(100, 23);
-            this.btnShow.TabIndex = 1;
-            this.btnShow.Text = "Anzeigen";
-            this.btnShow.UseVisualStyleBackColor = true;
-            this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
+            this.buttonShow.Location = new System.Drawing.Point(290, 46);
+            this.buttonShow.Name = "buttonShow";
+            this.buttonShow.Size = new System.Drawing.Size(100, 23);
+            this.buttonShow.TabIndex = 1;
+            this.buttonShow.Text = "Anzeigen";
+            this.buttonShow.UseVisualStyleBackColor = true;
+            this.buttonShow.Click += new System.EventHandler(this.buttonShow_Click);
             // 
-            // lvRounds
+            // listViewRounds
             // 
-            this.lvRounds.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.listViewRounds.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.lvRounds.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.colStartNumber,
-            this.colName,
-            this.colRound,
-            this.colTime,
-            this.colDistance,
-            this.colSpeed});
-            this.lvRounds.FullRowSelect = true;
-            this.lvRounds.GridLines = true;
-            this.lvRounds.Location = new System.Drawing.Point(12, 78);
-            this.lvRounds.Name = "lvRounds";
-            this.lvRounds.Size = new System.Drawing.Size(736, 370);
-            this.lvRounds.TabIndex = 2;
-            this.lvRounds.UseCompatibleStateImageBehavior = false;
-            this.lvRounds.View = System.Windows.Forms.View.Details;
+            this.listViewRounds.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderStartNumber,
+            this.columnHeaderName,
+            this.columnHeaderRound,
+            this.columnHeaderTime,
+            this.columnHeaderDistance,
+            this.columnHeaderSpeed});
+            this.listViewRounds.FullRowSelect = true;
+            this.listViewRounds.GridLines = true;
+            this.listViewRounds.Location = new System.Drawing.Point(12, 78);
+            this.listViewRounds.Name = "listViewRounds";
+            this.listViewRounds.Size = new System.Drawing.Size(736, 370);
+            this.listViewRounds.TabIndex = 2;
+            this.listViewRounds.UseCompatibleStateImageBehavior = false;
+            this.listViewRounds.View = System.Windows.Forms.View.Details;
             // 
-            // colStartNumber
+            // columnHeaderStartNumber
             // 
-            this.colStartNumber.Text = "Startnummer";
-            this.colStartNumber.Width = 90;
+            this.columnHeaderStartNumber.Text = "Startnummer";
+            this.columnHeaderStartNumber.Width = 90;
             // 
-            // colName
+            // columnHeaderName
             // 
-            this.colName.Text = "Name";
-            this.colName.Width = 200;
+            this.columnHeaderName.Text = "Name";
+            this.columnHeaderName.Width = 200;
             // 
-            // colRound
+            // columnHeaderRound
             // 
-            this.colRound.Text = "Runde";
-            this.colRound.Width = 60;
+            this.columnHeaderRound.Text = "Runde";
+            this.columnHeaderRound.Width = 60;
             // 
-            // colTime
+            // columnHeaderTime
             // 
-            this.colTime.Text = "Rundenzeit";
-            this.colTime.Width = 110;
+            this.columnHeaderTime.Text = "Rundenzeit";
+            this.columnHeaderTime.Width = 110;
             // 
-            // colDistance
+            // columnHeaderDistance
             // 
-            this.colDistance.Text = "Distanz (km)";
-            this.colDistance.Width = 100;
+            this.columnHeaderDistance.Text = "Distanz (km)";
+            this.columnHeaderDistance.Width = 100;
             // 
-            // colSpeed
+            // columnHeaderSpeed
             // 
-            this.colSpeed.Text = "Geschwindigkeit (km/h)";
-            this.colSpeed.Width = 140;
+            this.columnHeaderSpeed.Text = "Geschwindigkeit (km/h)";
+            this.columnHeaderSpeed.Width = 140;
             // 
             // frmRoundSpeed
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(760, 460);
-            this.Controls.Add(this.lvRounds);
-            this.Controls.Add(this.btnShow);
-            this.Controls.Add(this.cmbRace);
-            this.Controls.Add(this.lblRace);
+            this.Controls.Add(this.listViewRounds);
+            this.Controls.Add(this.buttonShow);
+            this.Controls.Add(this.comboBoxRace);
+            this.Controls.Add(this.labelRace);
             this.Name = "frmRoundSpeed";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Label lblRace;
-        private System.Windows.Forms.ComboBox cmbRace;
-        private System.Windows.Forms.Button btnShow;
-        private System.Windows.Forms.ListView lvRounds;
-        private System.Windows.Forms.ColumnHeader colStartNumber;
-        private System.Windows.Forms.ColumnHeader colName;
-        private System.Windows.Forms.ColumnHeader colRound;
-        private System.Windows.Forms.ColumnHeader colTime;
-        private System.Windows.Forms.ColumnHeader colDistance;
-        private System.Windows.Forms.ColumnHeader colSpeed;
+        private System.Windows.Forms.Label labelRace;
+        private System.Windows.Forms.ComboBox comboBoxRace;
+        private System.Windows.Forms.Button buttonShow;
+        private System.Windows.Forms.ListView listViewRounds;
+        private System.Windows.Forms.ColumnHeader columnHeaderStartNumber;
+        private System.Windows.Forms.ColumnHeader columnHeaderName;
+        private System.Windows.Forms.ColumnHeader columnHeaderRound;
+        private System.Windows.Forms.ColumnHeader columnHeaderTime;
+        private System.Windows.Forms.ColumnHeader columnHeaderDistance;
+        private System.Windows.Forms.ColumnHeader columnHeaderSpeed;
     }
 }

@@ -13,9 +13,9 @@ namespace Match.ManagementApplication.Forms
         {
             InitializeComponent();
 
-            FormHelper.getInstance().FillComoboxWithRaceData(cmbRace);
-            if (cmbRace.Items.Count > 0)
-                cmbRace.SelectedIndex = 0;
+            FormHelper.getInstance().FillComoboxWithRaceData(comboBoxRace);
+            if (comboBoxRace.Items.Count > 0)
+                comboBoxRace.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -23,28 +23,28 @@ namespace Match.ManagementApplication.Forms
         /// </summary>
         internal static List<ParticipantRoundInfo> GetRoundInfos(Race Race)
         {
-            List<ParticipantRoundInfo> infos = new List<ParticipantRoundInfo>();
-            foreach (Participant participant in Race.GetParticipants())
+            List<ParticipantRoundInfo> RoundInfos = new List<ParticipantRoundInfo>();
+            foreach (Participant Participant in Race.GetParticipants())
             {
-                infos.AddRange(ParticipantRoundInfo.GetForParticipant(participant));
+                RoundInfos.AddRange(ParticipantRoundInfo.GetForParticipant(Participant));
             }
-            return infos;
+            return RoundInfos;
         }
 
-        private void btnShow_Click(object sender, EventArgs e)
+        private void buttonShow_Click(object sender, EventArgs e)
         {
-            if (cmbRace.SelectedItem == null)
+            if (comboBoxRace.SelectedItem == null)
                 return;
 
-            lvRounds.Items.Clear();
-            foreach (ParticipantRoundInfo info in GetRoundInfos(Race.Get(((ComboBoxItem)cmbRace.SelectedItem).ID)))
+            listViewRounds.Items.Clear();
+            foreach (ParticipantRoundInfo RoundInfo in GetRoundInfos(Race.Get(((ComboBoxItem)comboBoxRace.SelectedItem).ID)))
             {
-                lvRounds.Items.Add(new ListViewItem(new string[] { info.StartNumber,
-                                                                   info.FirstName + " " + info.LastName,
-                                                                   info.RoundNumber,
-                                                                   info.Time.ToString(@"hh\:mm\:ss\.ff"),
-                                                                   info.Lenght.ToString("0.00"),
-                                                                   info.Speed.ToString("0.00") }));
+                listViewRounds.Items.Add(new ListViewItem(new string[] { RoundInfo.StartNumber,
+                                                                         RoundInfo.FirstName + " " + RoundInfo.LastName,
+                                                                         RoundInfo.RoundNumber,
+                                                                         RoundInfo.Time.ToString(@"hh\:mm\:ss\.ff"),
+                                                                         RoundInfo.Lenght.ToString("0.00"),
+                                                                         RoundInfo.Speed.ToString("0.00") }));
             }
         }
     }

@@ -54,7 +54,7 @@ namespace Match.Tests
         public void CertificateOfKnownStartNumberOnly()
         {
             Assert.Null(frmCertificatePrint.GetCertificateLines("99"));
-            Assert.Equal(new[] { " Eins", "Rennen: 15 km", "Startklasse: Herren", "Zeit: 00:40:00", "Platz gesamt: 2", "Platz in der Startklasse: 2" },
+            Assert.Equal(new[] { " Eins", "Wettkampf: 15 km", "Startklasse: Herren", "Zeit: 00:40:00", "Platz gesamt: 2", "Platz in der Startklasse: 2" },
                 frmCertificatePrint.GetCertificateLines("1"));
             Assert.Equal("Zeit: -", frmCertificatePrint.GetCertificateLines("3")[3]);
         }
