@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using System.Windows.Forms;
 using Match.Business;
 using Match.Common;
 
@@ -45,6 +46,12 @@ namespace Match.Tests
         {
             foreach (int minute in Minutes)
                 new RegistredTime(StartNumber, Start.AddMinutes(minute)).Register();
+        }
+
+        /// <summary>The control of that name on the form.</summary>
+        public static T Find<T>(Form Form, string Name) where T : Control
+        {
+            return (T)Form.Controls.Find(Name, true)[0];
         }
 
         public static bool Wait(Func<bool> Condition)

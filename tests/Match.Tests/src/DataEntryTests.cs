@@ -16,11 +16,6 @@ namespace Match.Tests
     /// </summary>
     public class DataEntryTests
     {
-        private static T Find<T>(Form Form, string Name) where T : Control
-        {
-            return (T)Form.Controls.Find(Name, true)[0];
-        }
-
         [Fact]
         public void ParticipantManagementSavesEveryField()
         {
@@ -29,17 +24,33 @@ namespace Match.Tests
             using (frmParticipantManagement form = new frmParticipantManagement(FormName.ParticipantListing, "", ""))
             {
                 form.ShowParticipant(new Participant());
-                Find<TextBox>(form, "textBoxFirstName").Text = "Erika";
-                Find<TextBox>(form, "textBoxClub").Text = "RSC";
-                Find<TextBox>(form, "textBoxStartNumber").Text = " 12 ";
-                Find<ComboBox>(form, "comboBoxGender").SelectedItem = "Female";
-                Find<ComboBox>(form, "comboBoxState").SelectedItem = "Started";
-                FormHelper.getInstance().SelectIDComboBox(Find<ComboBox>(form, "comboBoxRace"), race.ID);
+                Build.Find<TextBox>(form, "textBoxFirstName").Text = "Max";
+                Build.Find<TextBox>(form, "textBoxClub").Text = "RSC";
+                Build.Find<TextBox>(form, "textBoxStartNumber").Text = " 12 ";
+                Build.Find<ComboBox>(form, "comboBoxGender").SelectedItem = "Male";
+                Build.Find<ComboBox>(form, "comboBoxState").SelectedItem = "Started";
+                FormHelper.getInstance().SelectIDComboBox(Build.Find<ComboBox>(form, "comboBoxRace"), race.ID);
                 Assert.True(form.SaveParticipant());
             }
 
             Participant saved = Assert.Single(Participant.GetAll());
-            Assert.Equal("Erika|RSC|12|Female|Started|10 km", string.Join("|", saved.FirstName, saved.Club, saved.StartNumber, saved.Gender, saved.State, saved.RaceName));
+            Assert.Equal("Max|RSC|12|Male|Started|10 km", string.Join("|", saved.FirstName, saved.Club, saved.StartNumber, saved.Gender, saved.State, saved.RaceName));
+        }
+
+        [Fact]
+        public void AppConfigWritesSettingsAndStartClassFollowsSelection()
+        {
+            string folder = TestDatabase.Create("None");
+            StartClass herren = Build.StartClass("Herren", 18);
+            string database = Path.Combine(folder, "Anders.mdb");
+            using (frmAppConfig form = new frmAppConfig(FormName.AppConfig, "", ""))
+                form.SaveConfig(database, "Warning", "AgeGroup");
+
+            string[] lines = File.ReadAllLines(Path.Combine(folder, "Test.ini"));
+            Assert.Contains("DatabasePath=" + database, lines);
+            Assert.Contains("LogLevel=Warning", lines);
+            Assert.Contains("AutoStartClassSelection=AgeGroup", lines);
+            Assert.Equal(herren.ID, StartClass.GetByBirthday(new DateTime(1990, 5, 1)).ID);
         }
 
         [Fact]

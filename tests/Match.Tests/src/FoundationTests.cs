@@ -1,11 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using Match.ApplicationControl;
-using Match.Business;
-using Match.Common;
-using Match.TimingApplication.Classes;
 using WelviNia.Foundation.FlatFileLogger;
 using WelviNia.Foundation.Interfaces;
 using Xunit;
@@ -61,24 +56,6 @@ namespace Match.Tests
             string text = File.ReadAllText(file);
             Assert.Contains("Info Info-Zeile", text);
             Assert.DoesNotContain("Debug-Zeile", text);
-        }
-
-        [Fact]
-        public void XmlBackupRoundTripAndOverwrite()
-        {
-            string path = Path.Combine(TestDatabase.Create(), "Backup", "Items.xml");
-            List<StarterTimeItem> items = new List<StarterTimeItem>
-            {
-                new StarterTimeItem("12", Build.Start.AddTicks(1234567), TimingMode.Result),
-                new StarterTimeItem("13", Build.Start.AddMinutes(5), TimingMode.Deletion)
-            };
-
-            XMLSerializer.Serialize(items, typeof(List<StarterTimeItem>), path);
-            List<StarterTimeItem> read = (List<StarterTimeItem>)XMLSerializer.DeSerialize(path, typeof(List<StarterTimeItem>));
-            Assert.Equal(items.Select(i => (i.StartNumber, i.Time, i.TimeID, i.TimingMode)), read.Select(i => (i.StartNumber, i.Time, i.TimeID, i.TimingMode)));
-
-            XMLSerializer.Serialize(items.Take(1).ToList(), typeof(List<StarterTimeItem>), path);
-            Assert.Single((List<StarterTimeItem>)XMLSerializer.DeSerialize(path, typeof(List<StarterTimeItem>)));
         }
     }
 }

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Match.Business;
 using Match.Common;
+using Match.ManagementApplication.Classes;
 using Match.ManagementApplication.Forms;
 using Xunit;
 
@@ -41,13 +43,40 @@ namespace Match.Tests
         }
 
         [Fact]
-        public void FastestRoundOfEachNumberAndAllTimesInOrder()
+        public void RoundSpeedsOfEveryStarter()
+        {
+            List<ParticipantRoundInfo> rounds = frmRoundSpeed.GetRoundInfos(_Race);
+
+            Assert.Equal(new[] { "1:1:20:10:30", "1:2:20:5:15", "2:1:30:10:20", "2:2:5:5:60", "3:1:25:10:24" },
+                rounds.OrderBy(r => r.StartNumber).Select(r => r.StartNumber + ":" + r.RoundNumber + ":" + r.Time.TotalMinutes + ":" + r.Lenght + ":" + Math.Round(r.Speed, 6)));
+        }
+
+        [Fact]
+        public void FastestRoundOfEachNumber()
         {
             List<ParticipantRoundInfo> fastest = frmFastestRound.GetFastestRounds(_Race);
 
             Assert.Equal(new[] { "1:1:20", "2:2:5" }, fastest.Select(r => r.RoundNumber + ":" + r.StartNumber + ":" + r.Time.TotalMinutes));
             Assert.Equal(60, fastest[1].Speed, 6);
+        }
+
+        [Fact]
+        public void AllTimesInOrder()
+        {
             Assert.Equal(new[] { "1", "3", "2", "2", "1" }, frmAllTimes.GetTimes().Select(t => t.StartNumber));
+        }
+
+        [Fact]
+        public void ParticipantAnalysisOfKnownStartNumberOnly()
+        {
+            using (frmParticipantAnalysisResult form = new frmParticipantAnalysisResult(FormName.RoundInfoForParticipant, "", ""))
+            {
+                Assert.False(form.ShowParticipant("99"));
+                Assert.True(form.ShowParticipant("2"));
+                Assert.Equal(" Zwei,  - 15 km / Herren", Build.Find<Label>(form, "labelParticipant").Text);
+                Assert.Equal(new[] { "1|00:30:00.00", "2|00:05:00.00" },
+                    Build.Find<ListView>(form, "listViewRounds").Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + "|" + i.SubItems[1].Text));
+            }
         }
 
         [Fact]
@@ -68,7 +97,8 @@ namespace Match.Tests
                 "3;" + missing.Ticks + ";x;a;Result",
                 "1;" + deleted.Ticks + ";x;b;Result",
                 "1;" + deleted.Ticks + ";x;b;Deletion",
-                "2;" + Build.Start.AddMinutes(30).Ticks + ";x;c;Result" });
+                "2;" + Build.Start.AddMinutes(30).Ticks + ";x;c;Result",
+                "kaputt" });
 
             List<RegistredTime> missingTimes = frmDataCheck.GetMissingTimes(archive);
             List<RegistredTime> deletedTimes = frmDataCheck.GetDeletedTimes(archive);

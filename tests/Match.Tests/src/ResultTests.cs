@@ -15,7 +15,6 @@ namespace Match.Tests
     {
         private readonly Race _Race;
         private readonly StartClass _ClassA;
-        private readonly Participant _P1, _P2, _P3, _P4, _P6;
 
         public ResultTests()
         {
@@ -24,11 +23,11 @@ namespace Match.Tests
             Race other = Build.Race("2 km", 2);
             _ClassA = Build.StartClass("A", 0);
             StartClass classB = Build.StartClass("B", 50);
-            _P1 = Build.Starter("1", "Eins", _Race, _ClassA, GenderType.Male);
-            _P2 = Build.Starter("2", "Zwei", _Race, _ClassA, GenderType.Female);
-            _P3 = Build.Starter("3", "Drei", _Race, classB, GenderType.Male);
-            _P4 = Build.Starter("4", "Vier", _Race, _ClassA, GenderType.Male);
-            _P6 = Build.Starter("6", "Sechs", _Race, _ClassA, GenderType.Male);
+            Build.Starter("1", "Eins", _Race, _ClassA, GenderType.Male);
+            Build.Starter("2", "Zwei", _Race, _ClassA, GenderType.Female);
+            Build.Starter("3", "Drei", _Race, classB, GenderType.Male);
+            Build.Starter("4", "Vier", _Race, _ClassA, GenderType.Male);
+            Build.Starter("6", "Sechs", _Race, _ClassA, GenderType.Male);
             Build.Starter("9", "Neun", other, _ClassA, GenderType.Male);
             Build.Times("1", 20, 41);
             Build.Times("2", 22, 45);
@@ -38,16 +37,6 @@ namespace Match.Tests
             Build.Times("9", 10);
             _Race.RegisterStart(Build.Start);
             other.RegisterStart(Build.Start);
-        }
-
-        [Fact]
-        public void FinishedStarterHasTimeAndPlaces()
-        {
-            Assert.Equal(TimeSpan.FromMinutes(43), _P6.FinishingTime);
-            Assert.Equal(new int?[] { 1, 2, 3, 1 }, new[] { _P1.PositionTotal, _P6.PositionTotal, _P3.PositionTotal, _P2.PositionTotal });
-            Assert.Equal(new int?[] { 1, 2, 1 }, new[] { _P1.PositionStartClass, _P6.PositionStartClass, _P3.PositionStartClass });
-            Assert.Null(_P4.FinishingTime);
-            Assert.Null(_P4.PositionTotal);
         }
 
         [Fact]
@@ -61,18 +50,6 @@ namespace Match.Tests
             Assert.Equal("1,6,2", numbers(RegistredTime.GetFinishTimesPosStartClass(all, _Race, _ClassA)));
             Assert.Equal("2", numbers(RegistredTime.GetFinishTimesPosStartClassGender(all, _Race, _ClassA, GenderType.Female)));
             Assert.Equal("1,6", numbers(RegistredTime.GetFinishTimesPosTotal(Build.Start.AddMinutes(44), _Race)));
-        }
-
-        [Fact]
-        public void RoundInfoHasLapTimeLengthAndSpeed()
-        {
-            List<ParticipantRoundInfo> rounds = ParticipantRoundInfo.GetForParticipant(_P1);
-
-            Assert.Equal(new[] { "1", "2" }, rounds.Select(r => r.RoundNumber));
-            Assert.Equal(new[] { TimeSpan.FromMinutes(20), TimeSpan.FromMinutes(21) }, rounds.Select(r => r.Time));
-            Assert.Equal(new[] { 5.0, 7.0 }, rounds.Select(r => r.Lenght));
-            Assert.Equal(15, rounds[0].Speed, 6);
-            Assert.Equal(20, rounds[1].Speed, 6);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using Match.Business;
 using Match.Common;
 using Match.TimingApplication.Classes;
@@ -27,6 +28,51 @@ namespace Match.Tests
             string backup = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "\\Backup\\RegistredStarterTimeItems.xml";
             File.Delete(backup);
             return backup;
+        }
+
+        [Fact]
+        public void StationSendsTypedStartNumberAndShowsStarter()
+        {
+            TestDatabase.Create();
+            Backup();
+            Build.Starter("7", "Muster", Build.Race("10 km", 10), null, GenderType.Male);
+
+            using (frmMain form = new frmMain())
+            {
+                form.Show();
+                TextBox textBox = Build.Find<TextBox>(form, "textBoxStartNumber");
+                Button button = Build.Find<Button>(form, "buttonRegister");
+                ListView listView = Build.Find<ListView>(form, "listViewTimes");
+                try
+                {
+                    textBox.Text = " ";
+                    button.PerformClick();
+                    textBox.Text = "7";
+                    button.PerformClick();
+                    Assert.True(Build.Wait(() => { Application.DoEvents(); return listView.Items[0].SubItems.Count > 2 && RegistredTime.GetAll().Count > 0; }));
+                }
+                finally
+                {
+                    ((TransferManager)typeof(frmMain).GetField("_Transfermanager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Stop();
+                }
+                // The blank entry made no row; the row of 7 is the time that reached t_Time.
+                ListViewItem row = Assert.IsType<ListViewItem>(Assert.Single(listView.Items));
+                Assert.Equal("7| Muster|10 km", string.Join("|", row.SubItems[1].Text, row.SubItems[2].Text, row.SubItems[3].Text));
+                Assert.Equal(((StarterTimeItem)row.Tag).Time, Assert.Single(RegistredTime.GetAll()).Time);
+            }
+        }
+
+        [Fact]
+        public void ProgrammConfigWritesSettings()
+        {
+            string folder = TestDatabase.Create();
+            string database = Path.Combine(folder, "Anders.mdb");
+            using (frmProgrammConfig form = new frmProgrammConfig())
+                form.SaveConfig(database, "Error");
+
+            string[] lines = File.ReadAllLines(Path.Combine(folder, "Test.ini"));
+            Assert.Contains("DatabasePath=" + database, lines);
+            Assert.Contains("LogLevel=Error", lines);
         }
 
         [Fact]
