@@ -542,9 +542,10 @@ namespace Match.Business
 
         public static Participant GetByStartNumber(string p)
         {
-            // Wraps whatever the lookup returns without a null check, so an unknown start number
-            // gives a Participant with no backing record.
-            return  new Participant(ParticipantDataAccess.getInstance().GetByStartNumberForCertificate(p));
+            // An unknown start number gives null, as Get does for an unknown ID.
+            ParticipantData myParticipantData = ParticipantDataAccess.getInstance().GetByStartNumberForCertificate(p);
+            if (myParticipantData == null) return null;
+            return  new Participant(myParticipantData);
         }
     }
 }

@@ -33,16 +33,11 @@ namespace Match.ManagementApplication.Forms
                 return null;
 
             Participant Participant = Participant.GetByStartNumber(StartNumber);
-            List<string> Lines = new List<string>();
-            try
-            {
-                Lines.Add(Participant.FirstName + " " + Participant.LastName);
-            }
-            catch (NullReferenceException)
-            {
-                // Für eine nicht vergebene Startnummer liefert GetByStartNumber einen Starter ohne Datensatz
+            if (Participant == null)
                 return null;
-            }
+
+            List<string> Lines = new List<string>();
+            Lines.Add(Participant.FirstName + " " + Participant.LastName);
 
             // Ohne Zielzeit gibt es auch keine Platzierung
             TimeSpan? FinishingTime = Participant.FinishingTime;

@@ -26,15 +26,10 @@ namespace Match.ManagementApplication.Forms
                 return false;
 
             Participant Participant = Participant.GetByStartNumber(StartNumber);
-            try
-            {
-                labelParticipant.Text = Participant.FirstName + " " + Participant.LastName + ", " + Participant.Club + " - " + Participant.RaceName + " / " + Participant.StartClassName;
-            }
-            catch (NullReferenceException)
-            {
-                // Für eine nicht vergebene Startnummer liefert GetByStartNumber einen Starter ohne Datensatz
+            if (Participant == null)
                 return false;
-            }
+
+            labelParticipant.Text = Participant.FirstName + " " + Participant.LastName + ", " + Participant.Club + " - " + Participant.RaceName + " / " + Participant.StartClassName;
             foreach (ParticipantRoundInfo RoundInfo in ParticipantRoundInfo.GetForParticipant(Participant))
             {
                 listViewRounds.Items.Add(new ListViewItem(new string[] { RoundInfo.RoundNumber,

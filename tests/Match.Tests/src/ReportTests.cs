@@ -82,6 +82,7 @@ namespace Match.Tests
         [Fact]
         public void CertificateOfKnownStartNumberOnly()
         {
+            Assert.Null(Participant.GetByStartNumber("99"));
             Assert.Null(frmCertificatePrint.GetCertificateLines("99"));
             Assert.Equal(new[] { " Eins", "Wettkampf: 15 km", "Startklasse: Herren", "Zeit: 00:40:00", "Platz gesamt: 2", "Platz in der Startklasse: 2" },
                 frmCertificatePrint.GetCertificateLines("1"));
