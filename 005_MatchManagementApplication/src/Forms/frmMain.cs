@@ -27,12 +27,13 @@ namespace Match.ManagementApplication.Forms
 
         /// <summary>
         /// Runs on every close of this window, both from the Beenden menu item and from the title
-        /// bar. Setting Cancel keeps the application open.
+        /// bar. Setting Cancel keeps the application open. The exit that frmMain_Load calls for a
+        /// missing database is not asked.
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             //Sicherheitsabfrage vor dem beenden
-            if (MessageBox.Show("Möchten Sie die MaTCH-Starterverwaltung wirklich beenden?", "Beenden", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+            if (e.CloseReason != CloseReason.ApplicationExitCall && MessageBox.Show("Möchten Sie die MaTCH-Starterverwaltung wirklich beenden?", "Beenden", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 e.Cancel = true;
         }
 

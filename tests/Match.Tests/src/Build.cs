@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Match.Business;
@@ -52,6 +53,20 @@ namespace Match.Tests
         public static T Find<T>(Form Form, string Name) where T : Control
         {
             return (T)Form.Controls.Find(Name, true)[0];
+        }
+
+        /// <summary>
+        /// Both programs read the entry assembly, and xunit's test domain has none on Mono. Running the
+        /// timing program in this domain makes it the entry assembly; its Main stops at once, since
+        /// MatchAppControl is already initialized.
+        /// </summary>
+        public static void EntryAssembly()
+        {
+            if (Assembly.GetEntryAssembly() == null)
+            {
+                try { AppDomain.CurrentDomain.ExecuteAssembly(typeof(Match.TimingApplication.Classes.TransferManager).Assembly.Location); }
+                catch (ApplicationException) { }
+            }
         }
 
         public static bool Wait(Func<bool> Condition)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Match.ApplicationControl;
 using Match.Business;
 using Match.Common;
 using Match.ManagementApplication.Classes;
@@ -16,6 +17,26 @@ namespace Match.Tests
     /// </summary>
     public class DataEntryTests
     {
+        [Fact]
+        public void MissingDatabaseEndsProgramWithoutQuestion()
+        {
+            string folder = TestDatabase.Create();
+            MatchAppControl.GetInstance().SetConfigValue(ConfigEntry.DatabasePath, Path.Combine(folder, "Fehlt.mdb"));
+            Build.EntryAssembly();
+            List<string> Messages = new List<string>();
+            using (frmMain form = new frmMain())
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                // Answers every message box with No
+                timer.Tick += (sender, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) { Messages.Add(box.Text); box.DialogResult = DialogResult.No; } };
+                timer.Start();
+                form.Show();
+                timer.Stop();
+                Assert.True(form.IsDisposed);
+            }
+            Assert.Equal(new[] { "" }, Messages);
+        }
+
         [Fact]
         public void ParticipantManagementSavesEveryField()
         {

@@ -14,17 +14,11 @@ namespace Match.Tests
     public class TransferManagerTests
     {
         /// <summary>
-        /// TransferManager keeps its Backup folder beside the entry assembly, and xunit's test domain has
-        /// none on Mono. Running the timing program in this domain makes it the entry assembly; its Main
-        /// stops at once, since MatchAppControl is already initialized. Returns the emptied backup file.
+        /// TransferManager keeps its Backup folder beside the entry assembly. Returns the emptied backup file.
         /// </summary>
         private static string Backup()
         {
-            if (Assembly.GetEntryAssembly() == null)
-            {
-                try { AppDomain.CurrentDomain.ExecuteAssembly(typeof(TransferManager).Assembly.Location); }
-                catch (ApplicationException) { }
-            }
+            Build.EntryAssembly();
             string backup = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "\\Backup\\RegistredStarterTimeItems.xml";
             File.Delete(backup);
             return backup;
