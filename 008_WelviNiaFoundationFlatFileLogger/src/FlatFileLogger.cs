@@ -105,9 +105,12 @@ namespace WelviNia.Foundation.FlatFileLogger
         public string GetPufferedMessages()
         {
             StringBuilder temp = new StringBuilder();
-            foreach (string tempString in _MessagePuffer)
+            lock (this._MessagePuffer)
             {
-                temp.AppendLine(tempString);
+                foreach (string tempString in _MessagePuffer)
+                {
+                    temp.AppendLine(tempString);
+                }
             }
 
             return temp.ToString();
@@ -163,6 +166,11 @@ namespace WelviNia.Foundation.FlatFileLogger
                 streamWriter = File.AppendText(LogFilePath);
                 streamWriter.WriteLine(entry);
             }
+            catch (Exception)
+            {
+                // A locked file or a missing folder loses this entry, not the worker thread and
+                // with it the process; the entry stays in the message buffer.
+            }
             finally
             {
                 if (streamWriter != null)
@@ -186,11 +194,14 @@ namespace WelviNia.Foundation.FlatFileLogger
                 this._LogEntryQueue.Enqueue(Message);
             }
 
-            this._MessagePuffer.Add(Message);
-            // Keeps only the newest 100 messages, dropping the oldest first.
-            while (this._MessagePuffer.Count > 100)
+            lock (this._MessagePuffer)
             {
-                this._MessagePuffer.RemoveAt(0);
+                this._MessagePuffer.Add(Message);
+                // Keeps only the newest 100 messages, dropping the oldest first.
+                while (this._MessagePuffer.Count > 100)
+                {
+                    this._MessagePuffer.RemoveAt(0);
+                }
             }
 
             // Listeners run synchronously on the caller's thread, after the message is queued and

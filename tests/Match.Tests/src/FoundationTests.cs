@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using Match.ApplicationControl;
 using WelviNia.Foundation.FlatFileLogger;
 using WelviNia.Foundation.Interfaces;
@@ -45,8 +47,12 @@ namespace Match.Tests
         [Fact]
         public void LoggerWritesDatedFileAboveItsLevel()
         {
-            string folder = TestDatabase.Create();
+            string folder = Path.Combine(TestDatabase.Create(), "Log");
             FlatFileLogger logger = new FlatFileLogger(LogLevel.Info, Path.Combine(folder, "Test.log"));
+            // Written while the folder is missing, this entry is lost; the logger must go on.
+            logger.LogWarning("Verloren");
+            Thread.Sleep(500);
+            Directory.CreateDirectory(folder);
             logger.LogDebug("Debug-Zeile");
             logger.LogInfo("Info-Zeile");
             logger.LogWarning("Warnung-Zeile");
@@ -56,6 +62,22 @@ namespace Match.Tests
             string text = File.ReadAllText(file);
             Assert.Contains("Info Info-Zeile", text);
             Assert.DoesNotContain("Debug-Zeile", text);
+        }
+
+        [Fact]
+        public void LoggerKeepsNewestMessagesWhileThreadsLog()
+        {
+            FlatFileLogger logger = new FlatFileLogger(LogLevel.Info, Path.Combine(TestDatabase.Create(), "Test.log"));
+            Thread[] writers = Enumerable.Range(0, 2).Select(n => new Thread(() => { for (int i = 0; i < 2000; i++) logger.LogInfo("Zeile " + i); })).ToArray();
+            foreach (Thread writer in writers)
+                writer.Start();
+            while (writers.Any(w => w.IsAlive))
+                logger.GetPufferedMessages();
+
+            logger.LogInfo("Letzte");
+            string[] lines = logger.GetPufferedMessages().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(100, lines.Length);
+            Assert.EndsWith("Info Letzte", lines[99]);
         }
     }
 }
