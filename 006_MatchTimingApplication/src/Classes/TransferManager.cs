@@ -101,13 +101,19 @@ namespace Match.TimingApplication.Classes
         {
             if (!StarterTimeItem.StartNumber.Trim().Equals(""))
             {
-                _IncomingStarterTimeItemsQueue.Enqueue(StarterTimeItem);
+                lock (_IncomingStarterTimeItemsQueue)
+                {
+                    _IncomingStarterTimeItemsQueue.Enqueue(StarterTimeItem);
+                }
             }
         }
 
         public void RegisterRaceStart(RaceTimeItem Item)
         {
-            _IncomingRaceStartItemsQueue.Enqueue(Item);
+            lock (_IncomingRaceStartItemsQueue)
+            {
+                _IncomingRaceStartItemsQueue.Enqueue(Item);
+            }
         }
 
         /// <summary>
@@ -151,9 +157,16 @@ namespace Match.TimingApplication.Classes
             {
                 while(_IncomingStarterTimeItemsQueue.Count > 0)
                 {
-                    StarterTimeItem Item = _IncomingStarterTimeItemsQueue.Dequeue();
+                    StarterTimeItem Item;
+                    lock (_IncomingStarterTimeItemsQueue)
+                    {
+                        Item = _IncomingStarterTimeItemsQueue.Dequeue();
+                    }
                     ArchiveStarterTime(Item);
-                    _List_RegistredStarterTimes.Add(Item);
+                    lock (_List_RegistredStarterTimes)
+                    {
+                        _List_RegistredStarterTimes.Add(Item);
+                    }
                     // Only Result items are reported to listeners. Other modes are still queued
                     // and are unregistered during transfer.
                     if (Item.TimingMode == TimingMode.Result)
@@ -166,9 +179,16 @@ namespace Match.TimingApplication.Classes
 
                 while (_IncomingRaceStartItemsQueue.Count > 0)
                 {
-                    RaceTimeItem Item = _IncomingRaceStartItemsQueue.Dequeue();
+                    RaceTimeItem Item;
+                    lock (_IncomingRaceStartItemsQueue)
+                    {
+                        Item = _IncomingRaceStartItemsQueue.Dequeue();
+                    }
                     ArchiveRaceStartTime(Item);
-                    _List_RaceStartTimes.Add(Item);
+                    lock (_List_RaceStartTimes)
+                    {
+                        _List_RaceStartTimes.Add(Item);
+                    }
                     SaveRaceStartTimeItems();
                 }
                 
@@ -202,7 +222,10 @@ namespace Match.TimingApplication.Classes
                             {
                                 MatchAppControl.GetInstance().LogWarning("RegTime Fehler für Startnummer " + Item.StartNumber + " = " + Result.ToString() + "( " + Item.Time.Ticks.ToString() + ")");
                             }
-                            _List_RegistredStarterTimes.Remove(Item);
+                            lock (_List_RegistredStarterTimes)
+                            {
+                                _List_RegistredStarterTimes.Remove(Item);
+                            }
                             SaveRegistredStarterTimeItems();
                         }
                         else
@@ -212,7 +235,10 @@ namespace Match.TimingApplication.Classes
                             // retried on every pass, and all items behind it wait.
                             if (RegTime.UnRegister())
                             {
-                                _List_RegistredStarterTimes.Remove(Item);
+                                lock (_List_RegistredStarterTimes)
+                                {
+                                    _List_RegistredStarterTimes.Remove(Item);
+                                }
                                 SaveRegistredStarterTimeItems();
                             }
                         }
@@ -231,7 +257,10 @@ namespace Match.TimingApplication.Classes
                         RaceTimeItem Item = _List_RaceStartTimes[0];
                         Race Race = Match.Business.Race.Get(Item.RaceID);
                         Race.RegisterStart(Item.StartTime);
-                        _List_RaceStartTimes.Remove(Item);
+                        lock (_List_RaceStartTimes)
+                        {
+                            _List_RaceStartTimes.Remove(Item);
+                        }
                         SaveRaceStartTimeItems();
                     }
                     catch (Exception e)
