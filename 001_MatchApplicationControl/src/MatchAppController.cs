@@ -41,32 +41,41 @@ namespace Match.ApplicationControl
 			{
 				StaticMatchAppControl = new MatchAppControl();
 
-				if(string.IsNullOrEmpty(TestIniFilePath))
+				try
 				{
-					TestIniFilePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Config.ini");
+					if(string.IsNullOrEmpty(TestIniFilePath))
+					{
+						TestIniFilePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Config.ini");
+					}
+
+					StaticMatchAppControl._ConfigManager = new ConfigFileAccess(TestIniFilePath);
+
+					// The logger needs the config manager, so config must be loaded first; no other
+					// setting is read before logging exists.
+					StaticMatchAppControl._Logger = new FlatFileLogger(GetLogLevelFromString(StaticMatchAppControl._ConfigManager.GetString(ConfigEntry.LogLevel.ToString())), null);
+
+					string databasePath = StaticMatchAppControl.GetStringConfig(ConfigEntry.DatabasePath);
+
+					// A missing database path falls back to Database.mdb beside the assembly and is
+					// written back to the config, so later reads see the same path.
+					if (string.IsNullOrEmpty(databasePath))
+					{
+						databasePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Database.mdb");
+						StaticMatchAppControl.SetConfigValue(ConfigEntry.DatabasePath, databasePath);
+					}
+
+					// Initialize SQLManager with the correct database path from Configuration:
+					StaticMatchAppControl.SqlDatabaseAccess = new SqlManager(StaticMatchAppControl.GetStringConfig(ConfigEntry.DatabasePath));
+
+					// Write in log, that the application has started:
+					StaticMatchAppControl.LogInfo("Application Initialized...");
 				}
-
-				StaticMatchAppControl._ConfigManager = new ConfigFileAccess(TestIniFilePath);
-
-				// The logger needs the config manager, so config must be loaded first; no other
-				// setting is read before logging exists.
-				StaticMatchAppControl._Logger = new FlatFileLogger(GetLogLevelFromString(StaticMatchAppControl._ConfigManager.GetString(ConfigEntry.LogLevel.ToString())), null);
-
-				string databasePath = StaticMatchAppControl.GetStringConfig(ConfigEntry.DatabasePath);
-
-				// A missing database path falls back to Database.mdb beside the assembly and is
-				// written back to the config, so later reads see the same path.
-				if (string.IsNullOrEmpty(databasePath))
+				catch
 				{
-					databasePath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Database.mdb");
-					StaticMatchAppControl.SetConfigValue(ConfigEntry.DatabasePath, databasePath);
+					// A failed start leaves no half-built instance behind.
+					StaticMatchAppControl = null;
+					throw;
 				}
-
-				// Initialize SQLManager with the correct database path from Configuration:
-				StaticMatchAppControl.SqlDatabaseAccess = new SqlManager(StaticMatchAppControl.GetStringConfig(ConfigEntry.DatabasePath));
-
-				// Write in log, that the application has started:
-				StaticMatchAppControl.LogInfo("Application Initialized...");
 			}
 		}
 
