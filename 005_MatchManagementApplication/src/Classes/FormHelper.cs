@@ -121,6 +121,8 @@ namespace Match.ManagementApplication.Classes
                     if (ructListViewItem.SubItems[8].Text != ructParticipant.AccountBalance.ToString("0.00"))
                         ructListViewItem.SubItems[8].Text = ructParticipant.AccountBalance.ToString("0.00");
 
+                    // Zurück auf die Grundfarbe, falls der Starter nicht mehr gestartet oder disqualifiziert ist
+                    ructListViewItem.BackColor = ListView.BackColor;
 
                     if (ructParticipant.State == Match.Common.ParticipantState.DisqualifiedWaitingForinstruction)
                         ructListViewItem.BackColor = System.Drawing.Color.Salmon;
