@@ -339,7 +339,7 @@ namespace Match.DataAccess
                 CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_ID + " like @" + "SearchStringI" + i.ToString() + " OR ";
                 CommandParamsDictionary.Add("@" + "SearchStringI" + i.ToString(), "%" + search[i] + "%");
 
-                CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_ID + " like @" + "SearchStringJ" + i.ToString() + " OR ";
+                CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_LicenceNumber + " like @" + "SearchStringJ" + i.ToString() + " OR ";
                 CommandParamsDictionary.Add("@" + "SearchStringJ" + i.ToString(), "%" + search[i] + "%");
 
                 CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_RegistrationKey + " like @" + "SearchStringK" + i.ToString();
