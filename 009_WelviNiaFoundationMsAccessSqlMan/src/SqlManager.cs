@@ -119,10 +119,10 @@ namespace WelviNia.Foundation.MsAccessSqlManager
                 Statementparams.Add(matches[i].ToString());
             }
 
-            // A key that does not start with "@" always throws here, before any connection is
-            // created.
+            // A key that does not start with "@", or that the statement does not use, throws here,
+            // before any connection is created.
             foreach (string item in Params.Keys)
-                if (!(item.StartsWith("@") || Statementparams.Contains(item)))
+                if (!(item.StartsWith("@") && Statementparams.Contains(item)))
                 {
                     throw new Exception("The Param " + item + " dos not exists in th SQL Statement! Maybe the @ Symbol is Missing in the Params!");
                 }
