@@ -23,18 +23,18 @@ namespace Match.Tests
             string folder = TestDatabase.Create();
             MatchAppControl.GetInstance().SetConfigValue(ConfigEntry.DatabasePath, Path.Combine(folder, "Fehlt.mdb"));
             Build.EntryAssembly();
-            List<string> Messages = new List<string>();
+            List<string> messages = new List<string>();
             using (frmMain form = new frmMain())
             using (Timer timer = new Timer { Interval = 200 })
             {
                 // Answers every message box with No
-                timer.Tick += (sender, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) { Messages.Add(box.Text); box.DialogResult = DialogResult.No; } };
+                timer.Tick += (sender, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) { messages.Add(box.Text); box.DialogResult = DialogResult.No; } };
                 timer.Start();
                 form.Show();
                 timer.Stop();
                 Assert.True(form.IsDisposed);
             }
-            Assert.Equal(new[] { "" }, Messages);
+            Assert.Equal(new[] { "" }, messages);
         }
 
         [Fact]
