@@ -90,7 +90,7 @@ namespace Match.ApplicationControl
 		}
 
 		// Instance section
-		private void ApplicationControl()
+		private MatchAppControl()
 		{
 		}
 
