@@ -63,9 +63,7 @@ namespace Match.Business
             {
                 ParticipantData myParticipantData = ParticipantDataAccess.getInstance().Get(ID);
                 if (myParticipantData == null) return null;
-                Participant myParticipant = new Participant(myParticipantData);
-
-                return myParticipant;
+                return new Participant(myParticipantData);
             }
             catch (Exception e)
             {
@@ -540,10 +538,10 @@ namespace Match.Business
 
         #endregion
 
-        public static Participant GetByStartNumber(string p)
+        public static Participant GetByStartNumber(string StartNumber)
         {
             // An unknown start number gives null, as Get does for an unknown ID.
-            ParticipantData myParticipantData = ParticipantDataAccess.getInstance().GetByStartNumberForCertificate(p);
+            ParticipantData myParticipantData = ParticipantDataAccess.getInstance().GetByStartNumberForCertificate(StartNumber);
             if (myParticipantData == null) return null;
             return  new Participant(myParticipantData);
         }

@@ -40,9 +40,7 @@ namespace Match.Business
             // Returns null rather than throwing when no round has this ID, so callers must check.
             if (myRoundData == null) return null;
 
-            Round myRound = new Round(myRoundData);
-
-            return myRound;
+            return new Round(myRoundData);
         }
         
         /// <summary>

@@ -30,9 +30,7 @@ namespace Match.Business
         {
             StartClassData MyStartClassData = StartClassDataAccess.getInstance().Get(ID);
             if (MyStartClassData == null) return null;
-            StartClass myStartClass = new StartClass(MyStartClassData);
-
-            return myStartClass;
+            return new StartClass(MyStartClassData);
         }
 
         public static List<StartClass> GetAll()
