@@ -541,7 +541,7 @@ namespace Match.Business
         public static Participant GetByStartNumber(string StartNumber)
         {
             // An unknown start number gives null, as Get does for an unknown ID.
-            ParticipantData myParticipantData = ParticipantDataAccess.getInstance().GetByStartNumberForCertificate(StartNumber);
+            ParticipantData myParticipantData = ParticipantDataAccess.getInstance().GetByStartNumber(StartNumber);
             if (myParticipantData == null) return null;
             return  new Participant(myParticipantData);
         }

@@ -40,14 +40,14 @@ namespace Match.Business
 
         public static RegistredTime Get(Guid ID)
         {
-            RegistredTimeData myRegistredTimeData = RegistredTimeDataAccess.getInctance().Get(ID);
+            RegistredTimeData myRegistredTimeData = RegistredTimeDataAccess.getInstance().Get(ID);
             
             return myRegistredTimeData == null ? null : new RegistredTime(myRegistredTimeData);
         }
 
         public static List<RegistredTime> GetForStartNumber(string StartNumber)
         {
-            List<RegistredTimeData> foundTimes = RegistredTimeDataAccess.getInctance().GetForStartNumber(StartNumber);
+            List<RegistredTimeData> foundTimes = RegistredTimeDataAccess.getInstance().GetForStartNumber(StartNumber);
             List<RegistredTime> myTimes = new List<RegistredTime>();
             foreach (RegistredTimeData myTime in foundTimes)
             {
@@ -59,13 +59,13 @@ namespace Match.Business
 
         public static int CountForStartNumber(string StartNumber)
         {
-            return RegistredTimeDataAccess.getInctance().GetCountForStartNumber(StartNumber);
+            return RegistredTimeDataAccess.getInstance().GetCountForStartNumber(StartNumber);
         }
 
         public static List<RegistredTime> GetAll()
         {
             List<RegistredTime> myList = new List<RegistredTime>();
-            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetAll())
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInstance().GetAll())
             {
                 myList.Add(new RegistredTime(myData));
             }
@@ -79,7 +79,7 @@ namespace Match.Business
         public static List<RegistredTime> GetFinishTimesPosTotal(DateTime StartTime, Race Race)
         {
             List<RegistredTime> myList = new List<RegistredTime>();
-            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetFinishTimesForPosTotal(StartTime, Race.ID))
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInstance().GetFinishTimesForPosTotal(StartTime, Race.ID))
             {
                 myList.Add(new RegistredTime(myData));
             }
@@ -89,7 +89,7 @@ namespace Match.Business
         public static List<RegistredTime> GetFinishTimesPosTotalGender(DateTime StartTime, Race Race, GenderType Gender)
         {
             List<RegistredTime> myList = new List<RegistredTime>();
-            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetFinishTimesForPosTotalGender(StartTime, Race.ID, Gender))
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInstance().GetFinishTimesForPosTotalGender(StartTime, Race.ID, Gender))
             {
                 myList.Add(new RegistredTime(myData));
             }
@@ -99,7 +99,7 @@ namespace Match.Business
         public static List<RegistredTime> GetFinishTimesPosStartClass(DateTime StartTime, Race Race, StartClass StartClass)
         {
             List<RegistredTime> myList = new List<RegistredTime>();
-            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetFinishTimesPosStartclass(StartTime, Race.ID, StartClass.ID))
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInstance().GetFinishTimesPosStartclass(StartTime, Race.ID, StartClass.ID))
             {
                 myList.Add(new RegistredTime(myData));
             }
@@ -109,7 +109,7 @@ namespace Match.Business
         public static List<RegistredTime> GetFinishTimesPosStartClassGender(DateTime StartTime, Race Race, StartClass StartClass, GenderType Gender)
         {
             List<RegistredTime> myList = new List<RegistredTime>();
-            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInctance().GetFinishTimesForPosStartclassGender(StartTime, Race.ID, StartClass.ID, Gender))
+            foreach (RegistredTimeData myData in RegistredTimeDataAccess.getInstance().GetFinishTimesForPosStartclassGender(StartTime, Race.ID, StartClass.ID, Gender))
             {
                 myList.Add(new RegistredTime(myData));
             }
@@ -146,24 +146,24 @@ namespace Match.Business
 
         public void Save()
         {
-            RegistredTimeDataAccess.getInctance().Save(_RegistredTimeData);
+            RegistredTimeDataAccess.getInstance().Save(_RegistredTimeData);
         }
 
         public void Delete()
         {
-            RegistredTimeDataAccess.getInctance().Delete(_RegistredTimeData);
+            RegistredTimeDataAccess.getInstance().Delete(_RegistredTimeData);
         }
 
         public bool Exists()
         {
-            return RegistredTimeDataAccess.getInctance().CheckExisting(_RegistredTimeData);
+            return RegistredTimeDataAccess.getInstance().CheckExisting(_RegistredTimeData);
         }
 
         public TimeRegistrationResult Register()
         {
             // Duplicate check runs before saving, so an identical start number and time entered
             // twice is stored only once and reported as Duplicate.
-            if (RegistredTimeDataAccess.getInctance().CheckExistingValues(_RegistredTimeData))
+            if (RegistredTimeDataAccess.getInstance().CheckExistingValues(_RegistredTimeData))
                 return TimeRegistrationResult.Duplicate;
 
             Save();
@@ -175,7 +175,7 @@ namespace Match.Business
         /// </summary>
         public bool UnRegister()
         {
-            RegistredTimeDataAccess.getInctance().Unregister(_RegistredTimeData);
+            RegistredTimeDataAccess.getInstance().Unregister(_RegistredTimeData);
             return true;
         }
 
@@ -184,7 +184,7 @@ namespace Match.Business
         /// </summary>
         public static void TruncateTimes()
         {
-            RegistredTimeDataAccess.getInctance().Truncate();
+            RegistredTimeDataAccess.getInstance().Truncate();
         }
         
         public Guid ID

@@ -155,7 +155,7 @@ namespace Match.DataAccess
             CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_ZIP, ParticipantData.Zip);
 
 
-            // An empty or blank start number is stored as NULL. DataSetToParticipantDataList turns
+            // An empty or blank start number is stored as NULL. DataTableToParticipantDataList turns
             // NULL back into "", so the value round-trips as an empty string. StartNumber must not
             // be null here, because Trim is called on it.
             if (ParticipantData.StartNumber.Trim().Equals(""))
@@ -190,7 +190,7 @@ namespace Match.DataAccess
             CommandParamsDictionary.Add("@" + DatabaseTableName.t_Participant + DatabaseParticipantColumn.c_ID, ID);
 
             System.Data.DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataSetToParticipantData(ResultTable);
+            return DataTableToParticipantData(ResultTable);
         }
 
 
@@ -199,7 +199,7 @@ namespace Match.DataAccess
         /// </summary>
         /// <param name="StartNumber">StartNumber</param>
         /// <returns>ParticipantData | null</returns>
-        public ParticipantData GetByStartNumberForCertificate(string StartNumber)
+        public ParticipantData GetByStartNumber(string StartNumber)
         {
             string CommandText = "SELECT " + DatabaseTableName.t_Participant + ".*, " + DatabaseTableName.t_Race + "." + DatabaseRaceColumn.c_Name + " as RaceName, "
                                     + DatabaseTableName.t_StartClass + "." + DatabaseStartClassColumn.c_Name + " as StartClassName "
@@ -214,7 +214,7 @@ namespace Match.DataAccess
             CommandParamsDictionary.Add("@" + DatabaseTableName.t_Participant + DatabaseParticipantColumn.c_StartNumber, StartNumber);
 
             System.Data.DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataSetToParticipantData(ResultTable);
+            return DataTableToParticipantData(ResultTable);
         }
 
 
@@ -243,35 +243,35 @@ namespace Match.DataAccess
                 CommandText = CommandText + " WHERE " + DatabaseParticipantColumn.c_StartNumber + " not like '' and ";
             }
 
-            // WheretExists decides whether " AND " is needed before the next condition. It is set
+            // ConditionWritten decides whether " AND " is needed before the next condition. It is set
             // only after a condition has been written.
-            bool WheretExists = false;
+            bool ConditionWritten = false;
 
             if (RaceID != null)
             {
                 CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_Race_ID
                         + " = @" + DatabaseParticipantColumn.c_Race_ID;
                 CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_Race_ID, RaceID.Value);
-                WheretExists = true;
+                ConditionWritten = true;
             }
             if (StartClassID != null)
             {
-                if (WheretExists) { CommandText = CommandText + " AND "; }
+                if (ConditionWritten) { CommandText = CommandText + " AND "; }
                 CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_StartClass_ID
                                                                                             + " = @" + DatabaseParticipantColumn.c_StartClass_ID;
                 CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_StartClass_ID, StartClassID.Value);
-                WheretExists = true;
+                ConditionWritten = true;
             }
             if (Gender != null)
             {
-                if (WheretExists) { CommandText = CommandText + " AND "; }
+                if (ConditionWritten) { CommandText = CommandText + " AND "; }
                 CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_Gender
                                                                                             + " = @" + DatabaseParticipantColumn.c_Gender;
                 CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_Gender, Gender.Value.ToString());
             }
 
             DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataSetToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(ResultTable);
         }
 
 
@@ -366,7 +366,7 @@ namespace Match.DataAccess
                                             ParticipantState.WaitingForRelease.ToString());
             }
 
-            return DataSetToParticipantDataList(
+            return DataTableToParticipantDataList(
                 MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary));
         }
 
@@ -406,7 +406,7 @@ namespace Match.DataAccess
             CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_Race_ID, RaceID);
 
             DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataSetToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(ResultTable);
         }
 
 
@@ -432,7 +432,7 @@ namespace Match.DataAccess
             CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_StartClass_ID, StartClassID);
 
             DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataSetToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(ResultTable);
         }
 
 
@@ -453,7 +453,7 @@ namespace Match.DataAccess
                                      + DatabaseTableName.t_StartClass + "." + DatabaseStartClassColumn.c_ID;
 
             DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataSetToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(ResultTable);
         }
 
 
@@ -542,33 +542,33 @@ namespace Match.DataAccess
                 CommandText = CommandText + " WHERE ";
             }
 
-            bool WheretExists = false;
+            bool ConditionWritten = false;
 
             if (RaceID != null)
             {
                 CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_Race_ID
                         + " = @" + DatabaseParticipantColumn.c_Race_ID;
                 CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_Race_ID, RaceID.Value);
-                WheretExists = true;
+                ConditionWritten = true;
             }
             if (StartClassID != null)
             {
-                if (WheretExists) { CommandText = CommandText + " AND "; }
+                if (ConditionWritten) { CommandText = CommandText + " AND "; }
                 CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_StartClass_ID
                                                                                             + " = @" + DatabaseParticipantColumn.c_StartClass_ID;
                 CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_StartClass_ID, StartClassID.Value);
-                WheretExists = true;
+                ConditionWritten = true;
             }
             if (Gender != null)
             {
-                if (WheretExists) { CommandText = CommandText + " AND "; }
+                if (ConditionWritten) { CommandText = CommandText + " AND "; }
                 CommandText = CommandText + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_Gender
                                                                                             + " = @" + DatabaseParticipantColumn.c_Gender;
                 CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_Gender, Gender.Value.ToString());
             }
 
             DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataSetToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(ResultTable);
         }
 
 
@@ -577,17 +577,17 @@ namespace Match.DataAccess
         /// </summary>
         /// <param name="ResultTable">Datatable</param>
         /// <returns>ParticipantData | null</returns>
-        private static ParticipantData DataSetToParticipantData(DataTable ResultTable)
+        private static ParticipantData DataTableToParticipantData(DataTable ResultTable)
         {
             // Only the first row is used. The callers filter by ID or start number, and for a
             // start number, duplicates would silently yield whichever row comes first.
-            List<ParticipantData> ParticipantDataList = DataSetToParticipantDataList(ResultTable);
+            List<ParticipantData> ParticipantDataList = DataTableToParticipantDataList(ResultTable);
             if (ParticipantDataList.Count == 0) { return null; }
             return ParticipantDataList[0];
         }
 
 
-        private static List<ParticipantData> DataSetToParticipantDataList(DataTable ResultTable)
+        private static List<ParticipantData> DataTableToParticipantDataList(DataTable ResultTable)
         {
             List<ParticipantData> ParticipantDataList = new List<ParticipantData>();
             for (int i = 0; i < ResultTable.Rows.Count; i++)

@@ -14,14 +14,14 @@ namespace Match.DataAccess
     public class RegistredTimeDataAccess
     {
         /// <summary>
-        /// Single shared instance, created on the first call to getInctance and reused after that.
+        /// Single shared instance, created on the first call to getInstance and reused after that.
         /// </summary>
         private static RegistredTimeDataAccess registredTimeDataAccessObject;
 
         /// <summary>
         /// Always returns the same instance for the life of the process.
         /// </summary>
-        public static RegistredTimeDataAccess getInctance()
+        public static RegistredTimeDataAccess getInstance()
         {
             if (RegistredTimeDataAccess.registredTimeDataAccessObject == null)
             {
@@ -262,12 +262,12 @@ namespace Match.DataAccess
 
         /// <summary>
         /// Returns each finished runner's final time that is at or before the cut-off, fastest
-        /// first, for the overall ranking. StartTime is the cut-off and ID is the race. A runner
+        /// first, for the overall ranking. StartTime is the cut-off. A runner
         /// has finished when the number of their time rows equals the number of rounds of the race.
         /// Example: a race has 3 rounds and runner 12 has times 10:05, 10:40 and 11:20. The count
         /// matches, so 11:20 is the final time. It appears only if 11:20 &lt;= StartTime.
         /// </summary>
-        public List<RegistredTimeData> GetFinishTimesForPosTotal(DateTime StartTime, Guid ID)
+        public List<RegistredTimeData> GetFinishTimesForPosTotal(DateTime StartTime, Guid RaceID)
         {
             Dictionary<string, object> parameter =
                 new Dictionary<string, object>();
@@ -330,7 +330,7 @@ namespace Match.DataAccess
 
             // The same race parameter feeds the participant filter in ExpectedRounds. ActualRounds
             // counts time rows without any race filter.
-            parameter.Add("@" + DatabaseParticipantColumn.c_Race_ID.ToString(), ID);
+            parameter.Add("@" + DatabaseParticipantColumn.c_Race_ID.ToString(), RaceID);
             // The cut-off is compared against the stored tick column, so it is passed as ticks,
             // here as a string.
             parameter.Add("@StartTime", StartTime.Ticks.ToString());
@@ -343,7 +343,7 @@ namespace Match.DataAccess
         /// Same as GetFinishTimesForPosTotal, but expected rounds are only counted for participants
         /// of the given gender. So only those runners can qualify as finished.
         /// </summary>
-        public List<RegistredTimeData> GetFinishTimesForPosTotalGender(DateTime StartTime, Guid ID, GenderType Gender)
+        public List<RegistredTimeData> GetFinishTimesForPosTotalGender(DateTime StartTime, Guid RaceID, GenderType Gender)
         {
             Dictionary<string, object> parameter =
                 new Dictionary<string, object>();
@@ -401,7 +401,7 @@ namespace Match.DataAccess
                 DatabaseTableName.t_Time + "." + DatabaseTimeColumn.c_Time + " <= @StartTime" +
                 " order by " + DatabaseTableName.t_Time + "." + DatabaseTimeColumn.c_Time;
 
-            parameter.Add("@" + DatabaseParticipantColumn.c_Race_ID.ToString(), ID);
+            parameter.Add("@" + DatabaseParticipantColumn.c_Race_ID.ToString(), RaceID);
             // The gender is compared as the enum's name text, so the stored value must equal
             // GenderType.ToString().
             parameter.Add("@" + DatabaseParticipantColumn.c_Gender.ToString(), Gender.ToString());

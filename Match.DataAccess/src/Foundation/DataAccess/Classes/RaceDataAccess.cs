@@ -130,7 +130,7 @@ namespace Match.Foundation.DataAccess.Classes
 
             SqlStatementParameters.Add("@" + DatabaseRaceColumn.c_ID, ID);
 
-            return DataSetToRaceData(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(SqlStatement, SqlStatementParameters));
+            return DataTableToRaceData(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(SqlStatement, SqlStatementParameters));
         }
 
         public List<RaceData> GetAll()
@@ -204,7 +204,7 @@ namespace Match.Foundation.DataAccess.Classes
         /// <summary>
         /// Turns a result table into a single race: null for no rows, otherwise the first row.
         /// </summary>
-        private static RaceData DataSetToRaceData(System.Data.DataTable ResultTable)
+        private static RaceData DataTableToRaceData(System.Data.DataTable ResultTable)
         {
             List<RaceData> lstRaceData = DataTableToRaceDataList(ResultTable);
 
