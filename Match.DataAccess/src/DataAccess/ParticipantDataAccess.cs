@@ -189,8 +189,7 @@ namespace Match.DataAccess
             Dictionary<string, object> CommandParamsDictionary = new Dictionary<string, object>();
             CommandParamsDictionary.Add("@" + DatabaseTableName.t_Participant + DatabaseParticipantColumn.c_ID, ID);
 
-            System.Data.DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataTableToParticipantData(ResultTable);
+            return DataTableToParticipantData(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary));
         }
 
 
@@ -213,8 +212,7 @@ namespace Match.DataAccess
             Dictionary<string, object> CommandParamsDictionary = new Dictionary<string, object>();
             CommandParamsDictionary.Add("@" + DatabaseTableName.t_Participant + DatabaseParticipantColumn.c_StartNumber, StartNumber);
 
-            System.Data.DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataTableToParticipantData(ResultTable);
+            return DataTableToParticipantData(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary));
         }
 
 
@@ -270,8 +268,7 @@ namespace Match.DataAccess
                 CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_Gender, Gender.Value.ToString());
             }
 
-            DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataTableToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary));
         }
 
 
@@ -405,8 +402,7 @@ namespace Match.DataAccess
                     + " = @" + DatabaseParticipantColumn.c_Race_ID;
             CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_Race_ID, RaceID);
 
-            DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataTableToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary));
         }
 
 
@@ -431,8 +427,7 @@ namespace Match.DataAccess
                     + " = @" + DatabaseParticipantColumn.c_StartClass_ID;
             CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_StartClass_ID, StartClassID);
 
-            DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataTableToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary));
         }
 
 
@@ -452,8 +447,7 @@ namespace Match.DataAccess
                                      + " ON " + DatabaseTableName.t_Participant + "." + DatabaseParticipantColumn.c_StartClass_ID + " = "
                                      + DatabaseTableName.t_StartClass + "." + DatabaseStartClassColumn.c_ID;
 
-            DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataTableToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary));
         }
 
 
@@ -485,8 +479,7 @@ namespace Match.DataAccess
             string CommandText = "SELECT count(*) FROM " + DatabaseTableName.t_Participant
                                     + " WHERE " + DatabaseParticipantColumn.c_StartClass_ID + " =@" + DatabaseParticipantColumn.c_StartClass_ID;
             CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_StartClass_ID, ID);
-            DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return Convert.ToInt32(ResultTable.Rows[0][0]);
+            return Convert.ToInt32(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary).Rows[0][0]);
         }
 
 
@@ -497,8 +490,7 @@ namespace Match.DataAccess
         public int GetParticipantsCount()
         {
             string CommandText = "SELECT count(*) FROM " + DatabaseTableName.t_Participant;
-            DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, new Dictionary<string, object>());
-            return Convert.ToInt32(ResultTable.Rows[0][0]);
+            return Convert.ToInt32(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, new Dictionary<string, object>()).Rows[0][0]);
         }
 
         public bool CheckExistingStartNumber(string StartNumber, Guid ParticipantID)
@@ -567,8 +559,7 @@ namespace Match.DataAccess
                 CommandParamsDictionary.Add("@" + DatabaseParticipantColumn.c_Gender, Gender.Value.ToString());
             }
 
-            DataTable ResultTable = MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary);
-            return DataTableToParticipantDataList(ResultTable);
+            return DataTableToParticipantDataList(MatchAppControl.GetInstance().SqlDatabaseAccess.ExecuteQuery(CommandText, CommandParamsDictionary));
         }
 
 
