@@ -26,32 +26,32 @@ namespace WelviNia.Foundation.ConfigFileAccess
         /// <summary>
         /// Writes the configuration in the configuration file.
         /// </summary>
-        /// <param name="_Values">The Dictionary of values that will be written in the configuration file.</param>
-        /// <param name="_FilePath">The name of the file.</param>
-        private static void WriteConfig(IEnumerable<KeyValuePair<string, string>> _Values, string _FilePath)
+        /// <param name="Values">The Dictionary of values that will be written in the configuration file.</param>
+        /// <param name="FilePath">The name of the file.</param>
+        private static void WriteConfig(IEnumerable<KeyValuePair<string, string>> Values, string FilePath)
         {
-            FileStream f = null;
-            StreamWriter w = null;
+            FileStream FileStream = null;
+            StreamWriter StreamWriter = null;
             try
             {
                 // FileMode.Create truncates the file, so comment lines and lines without '=' read
                 // at start are lost on the first write.
-                f = new FileStream(_FilePath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
-                w = new StreamWriter(f);
-                foreach (var item in _Values)
+                FileStream = new FileStream(FilePath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+                StreamWriter = new StreamWriter(FileStream);
+                foreach (var item in Values)
                 {
-                    w.WriteLine(item.Key + "=" + item.Value);
+                    StreamWriter.WriteLine(item.Key + "=" + item.Value);
                 }
-                w.Flush();
+                StreamWriter.Flush();
             }
             finally
             {
                 // The writer is closed before the stream so its buffer is flushed while the stream
                 // is still open.
-                if (w != null)
-                    w.Close();
-                if (f != null)
-                    f.Close();
+                if (StreamWriter != null)
+                    StreamWriter.Close();
+                if (FileStream != null)
+                    FileStream.Close();
             }
         }
 

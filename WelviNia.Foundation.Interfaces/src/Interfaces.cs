@@ -33,7 +33,7 @@ namespace WelviNia.Foundation.Interfaces
 
     public interface ISqlDatabaseAccess
     {
-        DataTable ExecuteQuery(string SqlCommand, IDictionary<string, object> PropertyArray);
-        void ExecuteNonQuery(string SqlCommand, IDictionary<string, object> PropertyArray);
+        DataTable ExecuteQuery(string SqlCommand, IDictionary<string, object> Parameters);
+        void ExecuteNonQuery(string SqlCommand, IDictionary<string, object> Parameters);
     }
 }

@@ -15,18 +15,18 @@ namespace WelviNia.Foundation.MsAccessSqlManager
 
         public SqlManager(string DbFilePath)
         {
-            OleDbConnectionStringBuilder connectionString = new OleDbConnectionStringBuilder();
+            OleDbConnectionStringBuilder connectionStringBuilder = new OleDbConnectionStringBuilder();
             // A null or empty path leaves DataSource unset rather than failing here.
             if (!string.IsNullOrEmpty(DbFilePath))
-                connectionString.DataSource = DbFilePath;
-            connectionString.Provider = "Microsoft.Jet.OLEDB.4.0";
+                connectionStringBuilder.DataSource = DbFilePath;
+            connectionStringBuilder.Provider = "Microsoft.Jet.OLEDB.4.0";
 
-            _ConnectionString = connectionString.ToString();
+            _ConnectionString = connectionStringBuilder.ToString();
         }
 
-        public DataTable ExecuteQuery(string SqlCommand, IDictionary<string, object> PropertyArray)
+        public DataTable ExecuteQuery(string SqlCommand, IDictionary<string, object> Parameters)
         {
-            OleDbCommand command = GetOleDbCommand(PropertyArray, SqlCommand);
+            OleDbCommand command = GetOleDbCommand(Parameters, SqlCommand);
             OleDbDataAdapter adapter = new OleDbDataAdapter(command);
             DataSet dataSet = new DataSet();
 
@@ -46,14 +46,14 @@ namespace WelviNia.Foundation.MsAccessSqlManager
                     // and every parameter's name, type and value.
                     if (i == 10)
                     {
-                        StringBuilder ex = new StringBuilder();
-                        ex.AppendLine(e.ToString());
-                        ex.AppendLine(command.CommandText);
+                        StringBuilder message = new StringBuilder();
+                        message.AppendLine(e.ToString());
+                        message.AppendLine(command.CommandText);
                         foreach (OleDbParameter item in command.Parameters)
                         {
-                            ex.AppendLine("Parameter: " + item.ParameterName + " Typ: " + item.DbType + " Value: " + item.Value);
+                            message.AppendLine("Parameter: " + item.ParameterName + " Typ: " + item.DbType + " Value: " + item.Value);
                         }
-                        throw new DataException(ex.ToString());
+                        throw new DataException(message.ToString());
                     }
                 }
                 finally
@@ -67,9 +67,9 @@ namespace WelviNia.Foundation.MsAccessSqlManager
             return dataSet.Tables[0];
         }
 
-        public void ExecuteNonQuery(string SqlCommand, IDictionary<string, object> PropertyArray)
+        public void ExecuteNonQuery(string SqlCommand, IDictionary<string, object> Parameters)
         {
-            OleDbCommand command = GetOleDbCommand(PropertyArray, SqlCommand);
+            OleDbCommand command = GetOleDbCommand(Parameters, SqlCommand);
 
             for (int i = 0; i <= 10; i++)
             {
@@ -84,14 +84,14 @@ namespace WelviNia.Foundation.MsAccessSqlManager
                     Thread.Sleep(i * 100);
                     if (i == 10)
                     {
-                        StringBuilder ex = new StringBuilder();
-                        ex.AppendLine(e.ToString());
-                        ex.AppendLine(command.CommandText);
+                        StringBuilder message = new StringBuilder();
+                        message.AppendLine(e.ToString());
+                        message.AppendLine(command.CommandText);
                         foreach (OleDbParameter item in command.Parameters)
                         {
-                            ex.AppendLine("Parameter: " + item.ParameterName + " Typ: " + item.DbType + " Value: " + item.Value);
+                            message.AppendLine("Parameter: " + item.ParameterName + " Typ: " + item.DbType + " Value: " + item.Value);
                         }
-                        throw new DataException(ex.ToString());
+                        throw new DataException(message.ToString());
                     }
                 }
                 finally
