@@ -104,16 +104,16 @@ namespace WelviNia.Foundation.FlatFileLogger
 
         public string GetPufferedMessages()
         {
-            StringBuilder temp = new StringBuilder();
+            StringBuilder messages = new StringBuilder();
             lock (this._MessagePuffer)
             {
-                foreach (string tempString in _MessagePuffer)
+                foreach (string message in _MessagePuffer)
                 {
-                    temp.AppendLine(tempString);
+                    messages.AppendLine(message);
                 }
             }
 
-            return temp.ToString();
+            return messages.ToString();
         }
         
         #endregion
@@ -168,8 +168,8 @@ namespace WelviNia.Foundation.FlatFileLogger
             }
             catch (Exception)
             {
-                // A locked file or a missing folder loses this entry, not the worker thread and
-                // with it the process; the entry stays in the message buffer.
+                // A locked file or a missing folder loses this entry; the worker thread goes on,
+                // and the entry stays in the message buffer.
             }
             finally
             {

@@ -1,5 +1,5 @@
 // Stand-in for System.Data.OleDb with the Microsoft Jet (MS Access) provider, which exist on
-// Windows only. It holds just the members that SqlManager (009) calls and hands the work to an
+// Windows only. It holds just the members that SqlManager calls and hands the work to an
 // SQLite database file through Microsoft.Data.Sqlite. Like OleDb, parameters are bound by
 // position: every @name in the SQL takes the value added at its place. The Jet SQL forms the
 // project uses and SQLite lacks are rewritten: SELECT TOP n and UNION (SELECT ...).
