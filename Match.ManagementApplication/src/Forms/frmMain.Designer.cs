@@ -20,7 +20,7 @@ namespace Match.ManagementApplication.Forms
             this.programmToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.systemeinstellungToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rohdatenabgleichToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.beendenToolStripBeenden = new System.Windows.Forms.ToolStripMenuItem();
+            this.beendenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.datenverwaltungToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.starterverwaltungToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.orgBüroModusToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -31,10 +31,10 @@ namespace Match.ManagementApplication.Forms
             this.ergebnislisteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.starterauswertungToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.urkundenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.SpnderberichteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.schnellstenRundenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sonderberichteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.rundengeschwindigkeitenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.alleRegistriertenZeitenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.schnellstenRundenToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.schnellstenRundenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.datenimportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -57,7 +57,7 @@ namespace Match.ManagementApplication.Forms
             this.systemeinstellungToolStripMenuItem,
             this.rohdatenabgleichToolStripMenuItem,
             this.datenimportToolStripMenuItem,
-            this.beendenToolStripBeenden});
+            this.beendenToolStripMenuItem});
             this.programmToolStripMenuItem.Name = "programmToolStripMenuItem";
             this.programmToolStripMenuItem.Size = new System.Drawing.Size(67, 20);
             this.programmToolStripMenuItem.Text = "Programm";
@@ -78,13 +78,13 @@ namespace Match.ManagementApplication.Forms
             this.rohdatenabgleichToolStripMenuItem.Text = "Rohdatenabgleich";
             this.rohdatenabgleichToolStripMenuItem.Click += new System.EventHandler(this.rohdatenabgleichToolStripMenuItem_Click);
             // 
-            // beendenToolStripBeenden
+            // beendenToolStripMenuItem
             // 
-            this.beendenToolStripBeenden.Image = global::Match.ManagementApplication.Properties.Resources.Alert_05_0000;
-            this.beendenToolStripBeenden.Name = "beendenToolStripBeenden";
-            this.beendenToolStripBeenden.Size = new System.Drawing.Size(171, 22);
-            this.beendenToolStripBeenden.Text = "Beenden";
-            this.beendenToolStripBeenden.Click += new System.EventHandler(this.beendenToolStripBeenden_Click);
+            this.beendenToolStripMenuItem.Image = global::Match.ManagementApplication.Properties.Resources.Alert_05_0000;
+            this.beendenToolStripMenuItem.Name = "beendenToolStripMenuItem";
+            this.beendenToolStripMenuItem.Size = new System.Drawing.Size(171, 22);
+            this.beendenToolStripMenuItem.Text = "Beenden";
+            this.beendenToolStripMenuItem.Click += new System.EventHandler(this.beendenToolStripMenuItem_Click);
             // 
             // datenverwaltungToolStripMenuItem
             // 
@@ -126,7 +126,7 @@ namespace Match.ManagementApplication.Forms
             this.wettkampfstreckenStartklassenToolStripMenuItem.Name = "wettkampfstreckenStartklassenToolStripMenuItem";
             this.wettkampfstreckenStartklassenToolStripMenuItem.Size = new System.Drawing.Size(248, 22);
             this.wettkampfstreckenStartklassenToolStripMenuItem.Text = "Wettkampfstrecken / Startklassen";
-            this.wettkampfstreckenStartklassenToolStripMenuItem.Click += new System.EventHandler(this.wettkampfstreckenToolStripMenuItem_Click);
+            this.wettkampfstreckenStartklassenToolStripMenuItem.Click += new System.EventHandler(this.wettkampfstreckenStartklassenToolStripMenuItem_Click);
             // 
             // auswertungToolStripMenuItem
             // 
@@ -135,7 +135,7 @@ namespace Match.ManagementApplication.Forms
             this.ergebnislisteToolStripMenuItem,
             this.starterauswertungToolStripMenuItem,
             this.urkundenToolStripMenuItem,
-            this.SpnderberichteToolStripMenuItem});
+            this.sonderberichteToolStripMenuItem});
             this.auswertungToolStripMenuItem.Name = "auswertungToolStripMenuItem";
             this.auswertungToolStripMenuItem.Size = new System.Drawing.Size(77, 20);
             this.auswertungToolStripMenuItem.Text = "Auswertung";
@@ -172,23 +172,23 @@ namespace Match.ManagementApplication.Forms
             this.urkundenToolStripMenuItem.Text = "Urkunden";
             this.urkundenToolStripMenuItem.Click += new System.EventHandler(this.urkundenToolStripMenuItem_Click);
             // 
-            // SpnderberichteToolStripMenuItem
+            // sonderberichteToolStripMenuItem
             // 
-            this.SpnderberichteToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.schnellstenRundenToolStripMenuItem,
+            this.sonderberichteToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.rundengeschwindigkeitenToolStripMenuItem,
             this.alleRegistriertenZeitenToolStripMenuItem,
-            this.schnellstenRundenToolStripMenuItem1});
-            this.SpnderberichteToolStripMenuItem.Image = global::Match.ManagementApplication.Properties.Resources.Alert_02_0000;
-            this.SpnderberichteToolStripMenuItem.Name = "SpnderberichteToolStripMenuItem";
-            this.SpnderberichteToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
-            this.SpnderberichteToolStripMenuItem.Text = "Sonderberichte";
+            this.schnellstenRundenToolStripMenuItem});
+            this.sonderberichteToolStripMenuItem.Image = global::Match.ManagementApplication.Properties.Resources.Alert_02_0000;
+            this.sonderberichteToolStripMenuItem.Name = "sonderberichteToolStripMenuItem";
+            this.sonderberichteToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
+            this.sonderberichteToolStripMenuItem.Text = "Sonderberichte";
             // 
-            // schnellstenRundenToolStripMenuItem
+            // rundengeschwindigkeitenToolStripMenuItem
             // 
-            this.schnellstenRundenToolStripMenuItem.Name = "schnellstenRundenToolStripMenuItem";
-            this.schnellstenRundenToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
-            this.schnellstenRundenToolStripMenuItem.Text = "Rundengeschwindigkeiten";
-            this.schnellstenRundenToolStripMenuItem.Click += new System.EventHandler(this.schnellstenRundenToolStripMenuItem_Click);
+            this.rundengeschwindigkeitenToolStripMenuItem.Name = "rundengeschwindigkeitenToolStripMenuItem";
+            this.rundengeschwindigkeitenToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
+            this.rundengeschwindigkeitenToolStripMenuItem.Text = "Rundengeschwindigkeiten";
+            this.rundengeschwindigkeitenToolStripMenuItem.Click += new System.EventHandler(this.rundengeschwindigkeitenToolStripMenuItem_Click);
             // 
             // alleRegistriertenZeitenToolStripMenuItem
             // 
@@ -197,12 +197,12 @@ namespace Match.ManagementApplication.Forms
             this.alleRegistriertenZeitenToolStripMenuItem.Text = "Alle registrierten Zeiten";
             this.alleRegistriertenZeitenToolStripMenuItem.Click += new System.EventHandler(this.alleRegistriertenZeitenToolStripMenuItem_Click);
             // 
-            // schnellstenRundenToolStripMenuItem1
+            // schnellstenRundenToolStripMenuItem
             // 
-            this.schnellstenRundenToolStripMenuItem1.Name = "schnellstenRundenToolStripMenuItem1";
-            this.schnellstenRundenToolStripMenuItem1.Size = new System.Drawing.Size(209, 22);
-            this.schnellstenRundenToolStripMenuItem1.Text = "Schnellsten Runden";
-            this.schnellstenRundenToolStripMenuItem1.Click += new System.EventHandler(this.schnellstenRundenToolStripMenuItem1_Click);
+            this.schnellstenRundenToolStripMenuItem.Name = "schnellstenRundenToolStripMenuItem";
+            this.schnellstenRundenToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
+            this.schnellstenRundenToolStripMenuItem.Text = "Schnellsten Runden";
+            this.schnellstenRundenToolStripMenuItem.Click += new System.EventHandler(this.schnellstenRundenToolStripMenuItem_Click);
             // 
             // datenimportToolStripMenuItem
             // 
@@ -234,7 +234,7 @@ namespace Match.ManagementApplication.Forms
 
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem programmToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem beendenToolStripBeenden;
+        private System.Windows.Forms.ToolStripMenuItem beendenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem datenverwaltungToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem starterverwaltungToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem systemeinstellungToolStripMenuItem;
@@ -244,12 +244,12 @@ namespace Match.ManagementApplication.Forms
         private System.Windows.Forms.ToolStripMenuItem starterlistenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ergebnislisteToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem urkundenToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem SpnderberichteToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem schnellstenRundenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sonderberichteToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rundengeschwindigkeitenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem alleRegistriertenZeitenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wettkampfstreckenStartklassenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem starterauswertungToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem schnellstenRundenToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem schnellstenRundenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem rohdatenabgleichToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem datenimportToolStripMenuItem;
     }

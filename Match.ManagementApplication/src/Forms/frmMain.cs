@@ -14,7 +14,7 @@ namespace Match.ManagementApplication.Forms
             this.Text += " Version: " + System.Reflection.Assembly.GetEntryAssembly().GetName().Version.ToString();
         }
 
-        private void beendenToolStripBeenden_Click(object sender, EventArgs e)
+        private void beendenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Goes through FormClosing, so the confirmation prompt also applies here.
             Close();
@@ -52,11 +52,7 @@ namespace Match.ManagementApplication.Forms
             Classes.FormManager.getInstance().ShowForm(Classes.FormName.EventConfig, this);
         }
 
-        /// <summary>
-        /// This is wired to wettkampfstreckenStartklassenToolStripMenuItem, whose name differs from
-        /// this handler's.
-        /// </summary>
-        private void wettkampfstreckenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void wettkampfstreckenStartklassenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Classes.FormManager.getInstance().ShowForm(Classes.FormName.RaceList, this);
         }
@@ -71,11 +67,7 @@ namespace Match.ManagementApplication.Forms
             Classes.FormManager.getInstance().ShowForm(Classes.FormName.ResultList, this);
         }
 
-        /// <summary>
-        /// Despite its name, this handler belongs to the "Rundengeschwindigkeiten" item.
-        /// "Schnellsten Runden" uses the handler ending in 1.
-        /// </summary>
-        private void schnellstenRundenToolStripMenuItem_Click(object sender, EventArgs e)
+        private void rundengeschwindigkeitenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Classes.FormManager.getInstance().ShowForm(Classes.FormName.RoundInformationList, this);
         }
@@ -95,7 +87,7 @@ namespace Match.ManagementApplication.Forms
             Classes.FormManager.getInstance().ShowForm(Classes.FormName.RoundInfoForParticipant, this);
         }
 
-        private void schnellstenRundenToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void schnellstenRundenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Classes.FormManager.getInstance().ShowForm(Classes.FormName.FastesRound, this);
         }
