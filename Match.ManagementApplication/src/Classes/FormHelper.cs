@@ -212,19 +212,19 @@ namespace Match.ManagementApplication.Classes
         public void InitializeListViewWithRoundistView(System.Windows.Forms.ListView ListView, Match.Business.Race Race)
         {
             ListView.Items.Clear();
-            System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem> ructRacesRegister;
-            ructRacesRegister = (System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem>)ListView.Tag;
+            System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem> ructRoundsRegister;
+            ructRoundsRegister = (System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem>)ListView.Tag;
 
-            ructRacesRegister.Clear();
+            ructRoundsRegister.Clear();
 
-            System.Collections.Generic.List<Guid> listReadedRace;
-            listReadedRace = new System.Collections.Generic.List<Guid>();
+            System.Collections.Generic.List<Guid> listReadedRound;
+            listReadedRound = new System.Collections.Generic.List<Guid>();
 
             foreach (Match.Business.Round ructRound in Match.Business.Round.GetListByRace(Race))
             {
-                listReadedRace.Add(ructRound.ID);
+                listReadedRound.Add(ructRound.ID);
 
-                if (!ructRacesRegister.ContainsKey(ructRound.ID))
+                if (!ructRoundsRegister.ContainsKey(ructRound.ID))
                 {
                     System.Windows.Forms.ListViewItem ructListViewItem;
 
@@ -235,7 +235,7 @@ namespace Match.ManagementApplication.Classes
 
                     ructListViewItem.Tag = ructRound.ID;
 
-                    ructRacesRegister.Add(ructRound.ID, ructListViewItem);
+                    ructRoundsRegister.Add(ructRound.ID, ructListViewItem);
                     ListView.Items.Add(ructListViewItem);
                 }
             }
@@ -254,19 +254,19 @@ namespace Match.ManagementApplication.Classes
         public void InitializeListViewWithStartClassListView(System.Windows.Forms.ListView ListView)
         {
             ListView.Items.Clear();
-            System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem> ructRacesRegister;
-            ructRacesRegister = (System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem>)ListView.Tag;
+            System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem> ructStartClassesRegister;
+            ructStartClassesRegister = (System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem>)ListView.Tag;
 
-            ructRacesRegister.Clear();
+            ructStartClassesRegister.Clear();
 
-            System.Collections.Generic.List<Guid> listReadedRace;
-            listReadedRace = new System.Collections.Generic.List<Guid>();
+            System.Collections.Generic.List<Guid> listReadedStartClass;
+            listReadedStartClass = new System.Collections.Generic.List<Guid>();
 
             foreach (Match.Business.StartClass ructStartClass in Match.Business.StartClass.GetAll())
             {
-                listReadedRace.Add(ructStartClass.ID);
+                listReadedStartClass.Add(ructStartClass.ID);
 
-                if (!ructRacesRegister.ContainsKey(ructStartClass.ID))
+                if (!ructStartClassesRegister.ContainsKey(ructStartClass.ID))
                 {
                     System.Windows.Forms.ListViewItem ructListViewItem;
 
@@ -277,7 +277,7 @@ namespace Match.ManagementApplication.Classes
 
                     ructListViewItem.Tag = ructStartClass.ID;
 
-                    ructRacesRegister.Add(ructStartClass.ID, ructListViewItem);
+                    ructStartClassesRegister.Add(ructStartClass.ID, ructListViewItem);
                     ListView.Items.Add(ructListViewItem);
                 }
             }
@@ -296,19 +296,19 @@ namespace Match.ManagementApplication.Classes
         public void InitializeListViewWithRegistredTimes(System.Windows.Forms.ListView ListView, System.Collections.Generic.List<Match.Business.RegistredTime> Times)
         {
             ListView.Items.Clear();
-            System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem> ructRacesRegister;
-            ructRacesRegister = (System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem>)ListView.Tag;
+            System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem> ructTimesRegister;
+            ructTimesRegister = (System.Collections.Generic.Dictionary<Guid, System.Windows.Forms.ListViewItem>)ListView.Tag;
 
-            ructRacesRegister.Clear();
+            ructTimesRegister.Clear();
 
-            System.Collections.Generic.List<Guid> listReadedRace;
-            listReadedRace = new System.Collections.Generic.List<Guid>();
+            System.Collections.Generic.List<Guid> listReadedTime;
+            listReadedTime = new System.Collections.Generic.List<Guid>();
 
             foreach (Match.Business.RegistredTime ructTime in Times)
             {
-                listReadedRace.Add(ructTime.ID);
+                listReadedTime.Add(ructTime.ID);
 
-                if (!ructRacesRegister.ContainsKey(ructTime.ID))
+                if (!ructTimesRegister.ContainsKey(ructTime.ID))
                 {
                     System.Windows.Forms.ListViewItem ructListViewItem;
 
@@ -318,7 +318,7 @@ namespace Match.ManagementApplication.Classes
 
                     ructListViewItem.Tag = ructTime.ID;
 
-                    ructRacesRegister.Add(ructTime.ID, ructListViewItem);
+                    ructTimesRegister.Add(ructTime.ID, ructListViewItem);
                     ListView.Items.Add(ructListViewItem);
                 }
             }
