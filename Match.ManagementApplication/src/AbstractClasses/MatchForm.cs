@@ -31,7 +31,7 @@ namespace Match.ManagementApplication.AbstractClasses
 
         protected override void OnLoad(System.EventArgs e)
         {
-            // Docked last, the help text keeps its strip at the top above filled controls.
+            // Sent to the back, the help text is docked first and keeps its strip at the top above filled controls.
             _HelpLabel.SendToBack();
             base.OnLoad(e);
         }
