@@ -33,9 +33,9 @@ namespace Match.TimingApplication.Forms {
         /// Übergibt den Start des Wettkampfs an den TransferManager, der ihn archiviert und
         /// an die Datenbank weitergibt.
         /// </summary>
-        public void StartRace(RaceInfo Race, DateTime StartTime)
+        public void StartRace(RaceInfo RaceInfo, DateTime StartTime)
         {
-            _TransferManager.RegisterRaceStart(new RaceTimeItem(Race.ID, Race.Name, StartTime));
+            _TransferManager.RegisterRaceStart(new RaceTimeItem(RaceInfo.ID, RaceInfo.Name, StartTime));
         }
 
         // Private Methods (4) 
@@ -56,14 +56,14 @@ namespace Match.TimingApplication.Forms {
                 return;
             }
 
-            RaceInfo Race = (RaceInfo)listViewRaces.SelectedItems[0].Tag;
+            RaceInfo RaceInfo = (RaceInfo)listViewRaces.SelectedItems[0].Tag;
 
-            if (MessageBox.Show("Möchten Sie den Wettkampf " + Race.Name + " mit der Startzeit " + StartTime.ToLongTimeString() + "." + StartTime.Millisecond.ToString("000") + " starten?",
+            if (MessageBox.Show("Möchten Sie den Wettkampf " + RaceInfo.Name + " mit der Startzeit " + StartTime.ToLongTimeString() + "." + StartTime.Millisecond.ToString("000") + " starten?",
                 "Bestätigen", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                StartRace(Race, StartTime);
+                StartRace(RaceInfo, StartTime);
 
-                MessageBox.Show("Der Start des Wettkampfs " + Race.Name + " wurde registriert.", "Wettkampfstart", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Der Start des Wettkampfs " + RaceInfo.Name + " wurde registriert.", "Wettkampfstart", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();
             }
         }
@@ -87,13 +87,13 @@ namespace Match.TimingApplication.Forms {
         {
             listViewRaces.Items.Clear();
 
-            foreach (RaceInfo Race in _TransferManager.GetRaces())
+            foreach (RaceInfo RaceInfo in _TransferManager.GetRaces())
             {
                 ListViewItem lvi = listViewRaces.Items.Add(new ListViewItem(new string[] {
-                        Race.Name,
-                        Race.StarterCount.ToString(),
-                        GetStateText(Race.Status)}));
-                lvi.Tag = Race;
+                        RaceInfo.Name,
+                        RaceInfo.StarterCount.ToString(),
+                        GetStateText(RaceInfo.Status)}));
+                lvi.Tag = RaceInfo;
             }
         }
 
