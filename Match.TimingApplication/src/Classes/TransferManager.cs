@@ -24,7 +24,7 @@ namespace Match.TimingApplication.Classes
         /// Both worker loops poll this flag. Stop clears it.
         /// </summary>
         private bool _KeepGoing = true;
-        private int _TreadSleep;
+        private int _ThreadSleep;
         /// <summary>
         /// Starts as true, so an unreachable database at startup is logged once as the OFFLINE
         /// transition.
@@ -57,7 +57,7 @@ namespace Match.TimingApplication.Classes
             _DatabaseOnline = true;
             _KeepGoing = true;
             // Idle wait in milliseconds between passes of both loops.
-            _TreadSleep = 200;
+            _ThreadSleep = 200;
 
             _IncomingStarterTimeItemsQueue = new Queue<StarterTimeItem>();
             _IncomingRaceStartItemsQueue = new Queue<RaceTimeItem>();
@@ -77,7 +77,7 @@ namespace Match.TimingApplication.Classes
             _AssumeThread.Priority = ThreadPriority.BelowNormal;
             _AssumeThread.Start();
 
-            _TransferThread = new Thread(Tranfering);
+            _TransferThread = new Thread(Transferring);
             _TransferThread.IsBackground = true;
             _TransferThread.Name = "TransferThread";
             _TransferThread.Priority = ThreadPriority.BelowNormal;
@@ -192,7 +192,7 @@ namespace Match.TimingApplication.Classes
                     SaveRaceStartTimeItems();
                 }
                 
-                Thread.Sleep(_TreadSleep);
+                Thread.Sleep(_ThreadSleep);
             }
             MatchAppControl.GetInstance().LogInfo("AssumingThread beendet...");
         }
@@ -202,7 +202,7 @@ namespace Match.TimingApplication.Classes
         /// Checking _KeepGoing inside the loop lets Stop return without waiting for the whole
         /// backlog.
         /// </summary>
-        private void Tranfering()
+        private void Transferring()
         {
             MatchAppControl.GetInstance().LogInfo("TransferingThread gestartet...");
             while (_KeepGoing)
@@ -270,7 +270,7 @@ namespace Match.TimingApplication.Classes
                     Thread.Sleep(100);
                 }
 
-                Thread.Sleep(_TreadSleep);
+                Thread.Sleep(_ThreadSleep);
             }
             MatchAppControl.GetInstance().LogInfo("TransferingThread beendet...");
         }

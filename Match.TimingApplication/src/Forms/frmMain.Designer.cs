@@ -32,7 +32,7 @@ namespace Match.TimingApplication.Forms {
             this.extrasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wettkampfstartToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.datenaustauschToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.datenexporToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.datenexportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.datenimportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panel1 = new System.Windows.Forms.Panel();
             this.label2 = new System.Windows.Forms.Label();
@@ -47,7 +47,7 @@ namespace Match.TimingApplication.Forms {
             this.buttonRegister = new System.Windows.Forms.Button();
             this.groupBoxTimes = new System.Windows.Forms.GroupBox();
             this.listViewTimes = new System.Windows.Forms.ListView();
-            this.columnHeadeTime = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderTime = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderStartNumber = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderName = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderWettkampf = new System.Windows.Forms.ColumnHeader();
@@ -127,20 +127,20 @@ namespace Match.TimingApplication.Forms {
             // datenaustauschToolStripMenuItem
             // 
             this.datenaustauschToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.datenexporToolStripMenuItem,
+            this.datenexportToolStripMenuItem,
             this.datenimportToolStripMenuItem});
             this.datenaustauschToolStripMenuItem.Image = global::Match.TimingApplication.Properties.Resources.DD_02_0000;
             this.datenaustauschToolStripMenuItem.Name = "datenaustauschToolStripMenuItem";
             this.datenaustauschToolStripMenuItem.Size = new System.Drawing.Size(126, 20);
             this.datenaustauschToolStripMenuItem.Text = "Datenaustausch";
             // 
-            // datenexporToolStripMenuItem
+            // datenexportToolStripMenuItem
             // 
-            this.datenexporToolStripMenuItem.Image = global::Match.TimingApplication.Properties.Resources.Sign_17_0000;
-            this.datenexporToolStripMenuItem.Name = "datenexporToolStripMenuItem";
-            this.datenexporToolStripMenuItem.Size = new System.Drawing.Size(156, 22);
-            this.datenexporToolStripMenuItem.Text = "Datenexport";
-            this.datenexporToolStripMenuItem.Click += new System.EventHandler(this.datenexporToolStripMenuItem_Click);
+            this.datenexportToolStripMenuItem.Image = global::Match.TimingApplication.Properties.Resources.Sign_17_0000;
+            this.datenexportToolStripMenuItem.Name = "datenexportToolStripMenuItem";
+            this.datenexportToolStripMenuItem.Size = new System.Drawing.Size(156, 22);
+            this.datenexportToolStripMenuItem.Text = "Datenexport";
+            this.datenexportToolStripMenuItem.Click += new System.EventHandler(this.datenexportToolStripMenuItem_Click);
             // 
             // datenimportToolStripMenuItem
             // 
@@ -292,7 +292,7 @@ namespace Match.TimingApplication.Forms {
             this.listViewTimes.BackColor = System.Drawing.Color.LightGray;
             this.listViewTimes.CheckBoxes = true;
             this.listViewTimes.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeadeTime,
+            this.columnHeaderTime,
             this.columnHeaderStartNumber,
             this.columnHeaderName,
             this.columnHeaderWettkampf,
@@ -307,10 +307,10 @@ namespace Match.TimingApplication.Forms {
             this.listViewTimes.UseCompatibleStateImageBehavior = false;
             this.listViewTimes.View = System.Windows.Forms.View.Details;
             // 
-            // columnHeadeTime
+            // columnHeaderTime
             // 
-            this.columnHeadeTime.Text = "Erfasste Zeit";
-            this.columnHeadeTime.Width = 200;
+            this.columnHeaderTime.Text = "Erfasste Zeit";
+            this.columnHeaderTime.Width = 200;
             // 
             // columnHeaderStartNumber
             // 
@@ -425,7 +425,7 @@ namespace Match.TimingApplication.Forms {
         private System.Windows.Forms.ToolStripMenuItem extrasToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wettkampfstartToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem datenaustauschToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem datenexporToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem datenexportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem datenimportToolStripMenuItem;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.PictureBox pictureBoxOffline;
@@ -438,7 +438,7 @@ namespace Match.TimingApplication.Forms {
         private System.Windows.Forms.Button buttonRegister;
         private System.Windows.Forms.GroupBox groupBoxTimes;
         private System.Windows.Forms.ListView listViewTimes;
-        private System.Windows.Forms.ColumnHeader columnHeadeTime;
+        private System.Windows.Forms.ColumnHeader columnHeaderTime;
         private System.Windows.Forms.ColumnHeader columnHeaderStartNumber;
         private System.Windows.Forms.ColumnHeader columnHeaderName;
         private System.Windows.Forms.GroupBox groupBoxActualTime;

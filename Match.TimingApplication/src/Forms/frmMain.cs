@@ -15,7 +15,7 @@ namespace Match.TimingApplication.Forms {
 
         frmProgrammConfig _frmProgrammConfig;
         frmRaceStart _frmRaceStart;
-        private Queue<Participant> _IncominStarter;
+        private Queue<Participant> _IncomingStarter;
         private Queue<TransferLogItem> _LogMessageQueue;
         private Queue<StarterInfo> _StarterInfoQueue;
         private TransferManager _Transfermanager;
@@ -32,7 +32,7 @@ namespace Match.TimingApplication.Forms {
             _Transfermanager.OnIncomingStarterInfo += new IncomingStarterInfo(_Transfermanager_OnIncomingStarterInfo);
 
             _LogMessageQueue = new Queue<TransferLogItem>();
-            _IncominStarter = new Queue<Participant>();
+            _IncomingStarter = new Queue<Participant>();
 
             _StarterInfoQueue = new Queue<StarterInfo>();
         }
@@ -43,7 +43,7 @@ namespace Match.TimingApplication.Forms {
 
         // Private Methods (15) 
 
-        private void AddStartTimeItemToListView(StarterTimeItem Item)
+        private void AddStarterTimeItemToListView(StarterTimeItem Item)
         {
             // Newest entry goes on top. The text is the long time plus zero-padded milliseconds,
             // e.g. "14:03:07" + "." + "045" gives "14:03:07.045".
@@ -61,7 +61,7 @@ namespace Match.TimingApplication.Forms {
 
         private void buttonDeleteCheckedTimes_Click(object sender, EventArgs e)
         {
-            List<ListViewItem> lstRemnoveableItems = new List<ListViewItem>();
+            List<ListViewItem> lstRemovableItems = new List<ListViewItem>();
 
             lock (listViewTimes)
             {
@@ -83,7 +83,7 @@ namespace Match.TimingApplication.Forms {
 
                             // Rows are collected and removed after the loop, because removing
                             // inside the indexed loop would shift the rows and skip some.
-                            lstRemnoveableItems.Add(listViewTimes.Items[i]);
+                            lstRemovableItems.Add(listViewTimes.Items[i]);
                         }
                     }
 
@@ -93,7 +93,7 @@ namespace Match.TimingApplication.Forms {
 
             }
 
-            foreach (ListViewItem lv in lstRemnoveableItems)
+            foreach (ListViewItem lv in lstRemovableItems)
             {
                 listViewTimes.Items.Remove(lv);
             }
@@ -110,7 +110,7 @@ namespace Match.TimingApplication.Forms {
 
                 _Transfermanager.RegisterStartNumber(sti);
 
-                AddStartTimeItemToListView(sti);
+                AddStarterTimeItemToListView(sti);
                 textBoxStartNumber.Clear();
                 textBoxStartNumber.Focus();
             }
@@ -131,7 +131,7 @@ namespace Match.TimingApplication.Forms {
             }
         }
 
-        private void datenexporToolStripMenuItem_Click(object sender, EventArgs e)
+        private void datenexportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmDataExport _frmDataExport = new frmDataExport();
             _frmDataExport.ShowDialog();
@@ -183,7 +183,7 @@ namespace Match.TimingApplication.Forms {
 
             labelTime.Text = DateTime.Now.ToString();
             labelActualDate.Text = DateTime.Now.ToLongDateString();
-            // The online state depends only on whether the configured transfer database file
+            // The online state depends only on whether the configured database file
             // exists. It is checked every 500 ms.
             if (File.Exists(MatchAppControl.GetInstance().GetStringConfig(ConfigEntry.DatabasePath)))
             {
