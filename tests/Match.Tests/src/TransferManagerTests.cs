@@ -14,7 +14,7 @@ namespace Match.Tests
     public class TransferManagerTests
     {
         /// <summary>
-        /// TransferManager keeps its Backup folder beside the entry assembly. Returns the emptied backup file.
+        /// TransferManager keeps its Backup folder beside the entry assembly. Deletes the backup file and returns its path.
         /// </summary>
         private static string Backup()
         {
@@ -134,7 +134,7 @@ namespace Match.Tests
             TestDatabase.Create();
             Backup();
             Race race = Build.Race("10 km", 10);
-            DateTime start = new DateTime(2024, 5, 4, 10, 0, 0, 123);
+            DateTime start = Build.Start.AddMilliseconds(123);
 
             TransferManager manager = new TransferManager();
             try
